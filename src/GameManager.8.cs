@@ -8,7 +8,6 @@ using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
-    public static bool UITouch = false;
 
     private void Update()
     {

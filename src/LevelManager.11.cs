@@ -368,6 +368,68 @@ public partial class LevelManager : MonoBehaviour
     }
 	
 	/// <summary>
+	/// The closing part of LevelUpMove for level-ups that bring only moving creatures: pans the
+	/// camera to x (kept inside -10.5..10.5), gives the level-up buttons back, returns camera
+	/// control and reopens the menu.
+	/// </summary>
+	IEnumerator MovingOBJ_Instance( float x )
+	{
+		CameraManager.StartControl = false;
+		if( x < -10.5f )
+			x = -10.5f;
+		if( x > 10.5f )
+			x = 10.5f;
+		NCamera.transform.DOMoveX( x ,1f );
+		yield return new WaitForSeconds( 1f );
+		for( int i=0 ; i<LevelUp_Button.Length ; i++ )
+			LevelUp_Button[ i ].GetComponent<BoxCollider>().enabled = true;
+		yield return new WaitForSeconds( 1f );
+		CameraManager.StartControl = true;
+		if( CameraMove == 0 )
+		{
+			CameraMove++;
+			gamemanager.MidMenuOpne();
+			StartCoroutine( LockAnim() );
+		}
+		yield return new WaitForSeconds( 1f );
+		CameraMove = 0;
+	}
+
+	/// <summary>
+	/// Brings one child part of a new piece in after its parent's reveal: shown, faded in and
+	/// grown from zero height.
+	/// </summary>
+	IEnumerator ChildOBJTween( GameObject Child )
+	{
+		Child.transform.localScale = new Vector3( 1 ,0 ,1 );
+		yield return new WaitForSeconds( 2f );
+		Child.SetActive( true );
+		TweenAlpha.Begin( Child ,0 ,0 );
+		TweenAlpha.Begin( Child ,1f ,1 );
+		Child.transform.DOScale( new Vector3( 1 ,1 ,1 ) ,1f );
+	}
+
+	/// <summary>
+	/// A planet root turned by -90 degrees at creation swings back to 0 while its planet is
+	/// revealed, then its Animator, switched off at creation, runs again.
+	/// </summary>
+	IEnumerator planetMove1( GameObject Planet )
+	{
+		yield return new WaitForSeconds( 7f );
+		Planet.transform.DORotate( new Vector3( 0 ,0 ,0 ) ,3f ,RotateMode.Fast );
+		yield return new WaitForSeconds( 3f );
+		Planet.GetComponent<Animator>().enabled = true;
+	}
+
+	/// <summary>
+	/// The same swing for a planet root turned by +90 degrees.
+	/// </summary>
+	IEnumerator planetMove2( GameObject Planet )
+	{
+		return planetMove1( Planet );
+	}
+
+	/// <summary>
 	/// Spawns seven copies of Effect_End around the object's sprite bounds, floats them up, and
 	/// destroys them after one second. They travel about a third of their 3-second rise before they
 	/// are removed.

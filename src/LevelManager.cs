@@ -20,6 +20,9 @@ public partial class LevelManager : MonoBehaviour
 
     private int[] MaxLevel = new int[6];
 
+    // 땅 레벨, 0..5 는 GEndStage 1, 2, 3, 4, -1, 5
+    public static int[] GameStageLevel = new int[6];
+
     public GameObject LevelUp_Effect;
 
     private bool[] LandOpen = new bool[6];
@@ -880,5 +883,16 @@ public partial class LevelManager : MonoBehaviour
     {
         // The upgrade cost is shown with thousands separators, as formatted by GameManager.
         Stage_LevelupGold[stage].text = gamemanager.GetThousandCommaText(MultiPlayMenuManager.instantiate.mProgress.data.Stage_LevelUp_Gold[stage]).ToString();
+    }
+
+    /// <summary>
+    /// Copies the six land levels into the progress data, as the back key does before it saves.
+    /// </summary>
+    public void SaveData()
+    {
+        for (int i = 0; i < 6; i++)
+        {
+            MultiPlayMenuManager.instantiate.mProgress.data.StageLevel[i] = GameStageLevel[i];
+        }
     }
 }

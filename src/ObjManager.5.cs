@@ -4,77 +4,7 @@ using DG.Tweening;
 using DG.Tweening.Core;
 using DG.Tweening.Plugins.Options;
 
-public class ObjManager : MonoBehaviour {
-	public GameManager gamemanager;
-
-	public GameObject[] Stage01_Icon;
-	public GameObject[] Stage02_Icon;
-	public GameObject[] Stage03_Icon;
-	public GameObject[] Stage04_Icon;
-	public GameObject[] Stage05_Icon;
-	public GameObject[] Stage06_Icon;
-
-	public GameObject[] Hidden_Icon;
-
-	// 판매 가격
-	GameObject[] Stage1_Sales_Label;
-	GameObject[] Stage2_Sales_Label;
-	GameObject[] Stage3_Sales_Label;
-	GameObject[] Stage4_Sales_Label;
-	GameObject[] Stage5_Sales_Label;
-	GameObject[] Stage6_Sales_Label;
-
-	GameObject[] Hidden_Sales_Label;
-
-
-	int[] Stage01_vending01_pos;
-	int[] Stage01_vending02_pos;
-	int[] Stage01_vending03_pos;
-	int[] Stage01_vending04_pos;
-	int[] Stage01_vending05_pos;
-
-	int[] Stage02_vending01_pos;
-	int[] Stage02_vending02_pos;
-	int[] Stage02_vending03_pos;
-	int[] Stage02_vending04_pos;
-	int[] Stage02_vending05_pos;
-
-	int[] Stage03_vending01_pos;
-	int[] Stage03_vending02_pos;
-	int[] Stage03_vending03_pos;
-	int[] Stage03_vending04_pos;
-	int[] Stage03_vending05_pos;
-	int[] Stage03_vending06_pos;
-
-	int[] Stage04_vending01_pos;
-	int[] Stage04_vending02_pos;
-	int[] Stage04_vending03_pos;
-	int[] Stage04_vending04_pos;
-	int[] Stage04_vending05_pos;
-	int[] Stage04_vending06_pos;
-
-	int[] Stage05_vending01_pos;
-	int[] Stage05_vending02_pos;
-	int[] Stage05_vending03_pos;
-	int[] Stage05_vending04_pos;
-	int[] Stage05_vending05_pos;
-	int[] Stage05_vending06_pos;
-
-	int[] Stage06_vending01_pos;
-	int[] Stage06_vending02_pos;
-	int[] Stage06_vending03_pos;
-	int[] Stage06_vending04_pos;
-	int[] Stage06_vending05_pos;
-	int[] Stage06_vending06_pos;
-	int[] Stage06_vending07_pos;
-
-	int[] Hidden_Vending01_Pos;
-	int[] Hidden_Vending02_Pos;
-	int[] Hidden_Vending03_Pos;
-	int[] Hidden_Vending04_Pos;
-	int[] Hidden_Vending05_Pos;
-	int[] Hidden_Vending06_Pos;
-	int[] Hidden_Vending07_Pos;
+public partial class ObjManager : MonoBehaviour {
 
 	/// <summary>
 	/// Refreshes the sale-price labels of the current stage's machines, using the level entry at

@@ -7,22 +7,6 @@ using DG.Tweening;
 
 public partial class Vending : MonoBehaviour { 
 	
-	public GameManager gamemanager;
-	public LanguageManager languagemanager;
-	public ObjManager objmanager;
-	public SoundManager soundmanager;
-
-	public GameObject Keep_UI;
-
-	public UILabel VendingLevel;
-	public UILabel VendingPlusGold, Vending_LevelUp_Gold;
-
-
-	public GameObject Vending_levelUp_Back;
-
-	//母の体ボタン連続クリック防止
-	bool ZoombuttonClick = false;
-
 	/// <summary>
 	/// Closes the zoom view. It only acts once the tutorial is finished or has reached step 11, so
 	/// taps during earlier tutorial steps do nothing beyond the step check below.
@@ -60,26 +44,7 @@ public partial class Vending : MonoBehaviour {
 
     }
 
-	public GameObject[] Vending_OBJ;
-	public GameObject[] Vending2_OBJ;
-	public GameObject[] Vending3_OBJ;
-	public GameObject[] Vending4_OBJ;
-	public GameObject[] Vending5_OBJ;
-	public GameObject[] Vending6_OBJ;
 
-	public GameObject[] HiddenVending_OBJ;
-
-	/// <summary>
-	/// Holds the numeric name of the tapped object. The tens digit picks the stage (10s through
-	/// 60s), the ones digit picks the machine within that stage, and 100 to 106 pick the hidden
-	/// machines.
-	/// </summary>
-	int  Select_Vending = 0;
-
-	/// <summary>
-	/// Shared by every instance. Opening any zoom resets it to false.
-	/// </summary>
-	public static bool PosPositions;
 
 	/// <summary>
 	/// Fills the zoom labels for one machine. levelint indexes both level and Levelup_Gold, so both
@@ -644,18 +609,6 @@ public partial class Vending : MonoBehaviour {
 		}
 	}
 
-	/// <summary>
-	/// These arrays are never assigned in this file. Another part of this partial class has to fill
-	/// them before a zoom opens, or the loops above fail on null.
-	/// </summary>
-	UIButtonMessage[] Vending1_Message;
-	UIButtonMessage[] Vending2_Message;
-	UIButtonMessage[] Vending3_Message;
-	UIButtonMessage[] Vending4_Message;
-	UIButtonMessage[] Vending5_Message;
-	UIButtonMessage[] Vending6_Message;
-    UIButtonMessage[] Hidden_Message;
-
     /// <summary>
     /// Shows the confirm dialog (Keep_UI), which has yes and no buttons.
     /// </summary>
@@ -675,10 +628,4 @@ public partial class Vending : MonoBehaviour {
 
 		soundmanager.Button_Click_ ();
 	}
-
-	/// <summary>
-	/// A static gate that is shared across instances. While it is true, ZoomButtonClick ignores
-	/// taps.
-	/// </summary>
-	public static bool Raycast;
 }
