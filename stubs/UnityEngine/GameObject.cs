@@ -38,6 +38,7 @@ namespace UnityEngine
 		internal static readonly List<GameObject> all = new List<GameObject>();
 		internal readonly List<Component> components = new List<Component>();
 		bool active = true;
+		internal bool asset;
 		public string tag = "Untagged";
 		public Transform transform { get; }
 		public GameObject gameObject { get { return this; } }
@@ -51,7 +52,8 @@ namespace UnityEngine
 		}
 
 		public bool activeSelf { get { return active; } }
-		public bool activeInHierarchy { get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
+		// Active, and in the scene: a prefab (an asset) and what is under it are not.
+		public bool activeInHierarchy { get { return active && !asset && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 		public void SetActive(bool value) { active = value; }
 
 		void Attach(Component c)

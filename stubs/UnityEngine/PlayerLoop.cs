@@ -6,6 +6,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 
+// The host (example/) and its tests reach the scene's objects to list and find them.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("example")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+
 namespace UnityEngine
 {
 	public class MonoBehaviour : Behaviour
@@ -126,6 +130,9 @@ namespace UnityEngine
 		public static bool QuitRequested { get { return Application.quit; } }
 
 		internal static void Register(MonoBehaviour mb) { behaviours.Add(mb); }
+
+		// A prefab: an asset that is copied into the scene, not itself found, tapped or tagged in it.
+		public static void KeepOutOfScene(GameObject go) { go.asset = true; }
 
 		// A tween (NGUI's and DOTween's): after the delay, apply(fraction) each frame in scaled time,
 		// ending exactly on 1, then done. It stops when its target is destroyed.

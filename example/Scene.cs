@@ -1,0 +1,234 @@
+// The start: does the engine's part for the game's scripts. It builds the scene as Unity would,
+// runs the player loop and takes taps as typed commands (see ../README.md).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+public static partial class Scene
+{
+	// One GameObject per behaviour, named after its class, MultiPlayMenuManager first.
+	static readonly Type[] Behaviours =
+	{
+		typeof(MultiPlayMenuManager), typeof(GameManager), typeof(LevelManager), typeof(ObjManager), typeof(Vending),
+		typeof(PersonInstance), typeof(CarInstance), typeof(Title), typeof(SoundManager), typeof(LanguageManager),
+		typeof(CameraManager), typeof(Change), typeof(Subway_Enter), typeof(ColliderStay),
+	};
+
+	// GameObject fields that name the moving world camera (the CameraManager object).
+	static readonly string[] WorldCameraObjects = { "Title.NGUICamera", "LevelManager.NguiCamera" };
+
+	static readonly Dictionary<Type, MonoBehaviour> objects = new Dictionary<Type, MonoBehaviour>();
+	static Dictionary<FieldInfo, object> initialStatics;
+
+	public static T Get<T>() where T : MonoBehaviour { return (T)objects[typeof(T)]; }
+
+	public static CSaveGame.SaveData Data { get { return MultiPlayMenuManager.instantiate.mProgress.data; } }
+
+	/// <summary>
+	/// A new start: the engine and the scripts' static state as on launch, PlayerPrefs read again
+	/// from the working directory, the scene built and its fields wired.
+	/// </summary>
+	public static void Build()
+	{
+		ResetStatics();
+		PlayerLoop.Reset();
+		PlayerPrefs.Reload();
+		Social.Reset();
+		objects.Clear();
+		foreach (Type type in Behaviours)
+		{
+			GameObject go = new GameObject(type.Name);
+			if (type == typeof(CameraManager)) go.AddComponent<Camera>();
+			objects[type] = (MonoBehaviour)go.AddComponent(type);
+		}
+		foreach (MonoBehaviour behaviour in objects.Values) Wire(behaviour);
+		foreach (KeyValuePair<string, string> entry in Tags) TagPrefab(entry.Key, entry.Value);
+	}
+
+	// A prefab (an asset copied into the scene) whose copies, or the child at the path under them,
+	// carry the tag; those that are tapped carry a collider.
+	static void TagPrefab(string key, string tag)
+	{
+		string[] parts = key.Split('/', 2);
+		string[] names = parts[0].Split('.');
+		MonoBehaviour behaviour = objects.Values.First(b => b.GetType().Name == names[0]);
+		object value = behaviour.GetType().GetField(names[1]).GetValue(behaviour);
+		foreach (GameObject prefab in value as GameObject[] ?? new[] { (GameObject)value })
+		{
+			PlayerLoop.KeepOutOfScene(prefab);
+			GameObject tagged = parts.Length > 1 ? prefab.transform.Find(parts[1]).gameObject : prefab;
+			tagged.tag = tag;
+			if (tag == "Balloon" || tag == "Shit") tagged.AddComponent<BoxCollider2D>();
+		}
+	}
+
+	/// <summary>Awake and Start, then OnApplicationFocus(true) as the app starts.</summary>
+	public static void Start()
+	{
+		PlayerLoop.Step();
+		PlayerLoop.Broadcast("OnApplicationFocus", true);
+	}
+
+	static void Wire(MonoBehaviour behaviour)
+	{
+		Type type = behaviour.GetType();
+		GameObject folder = new GameObject(type.Name);
+		foreach (FieldInfo f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
+		{
+			string key = type.Name + "." + f.Name;
+			object value = f.GetValue(behaviour);
+			if (objects.TryGetValue(f.FieldType, out MonoBehaviour other)) value = other;
+			else if (BehaviourObjects.TryGetValue(key, out string owner)) value = objects.Values.First(b => b.GetType().Name == owner).gameObject;
+			else if (WorldCameraObjects.Contains(key)) value = WorldCamera.gameObject;
+			else if (f.FieldType == typeof(Camera) && f.Name != "UiCamera") value = WorldCamera;
+			else if (f.FieldType.IsArray)
+			{
+				Array array = (Array)value;
+				int length = ArrayLengths.TryGetValue(key, out int n) ? n : LongerArrays.TryGetValue(key, out int m) ? m : array == null ? 0 : array.Length;
+				Array wired = Array.CreateInstance(f.FieldType.GetElementType(), length);
+				if (array != null) Array.Copy(array, wired, Math.Min(array.Length, length));
+				for (int i = 0; i < length; i++)
+					if (wired.GetValue(i) == null) wired.SetValue(Placeholder(f.FieldType.GetElementType(), f.Name + i, folder), i);
+				value = wired;
+			}
+			else if (value == null) value = Placeholder(f.FieldType, f.Name, folder);
+			f.SetValue(behaviour, value);
+		}
+	}
+
+	// A blank stand-in for art the scene would hold, named after its field, under a folder named
+	// after the behaviour.
+	static object Placeholder(Type type, string name, GameObject folder)
+	{
+		if (type == typeof(AudioClip)) return new AudioClip { name = name };
+		if (type != typeof(GameObject) && (!typeof(Component).IsAssignableFrom(type) || typeof(MonoBehaviour).IsAssignableFrom(type))) return null;
+		GameObject go = new GameObject(name);
+		go.transform.parent = folder.transform;
+		if (type == typeof(GameObject)) return go;
+		if (type == typeof(Transform)) return go.transform;
+		return go.AddComponent(type);
+	}
+
+	public static Camera WorldCamera { get { return Get<CameraManager>().GetComponent<Camera>(); } }
+
+	// The scripts' static fields back to their values on launch (arrays copied).
+	static void ResetStatics()
+	{
+		IEnumerable<FieldInfo> fields = typeof(GameManager).Assembly.GetTypes()
+			.Where(t => t.Namespace == null && !t.IsGenericTypeDefinition)
+			.SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+			.Where(f => !f.IsLiteral && !f.IsInitOnly);
+		if (initialStatics == null)
+		{
+			initialStatics = new Dictionary<FieldInfo, object>();
+			foreach (FieldInfo f in fields)
+			{
+				RuntimeHelpers.RunClassConstructor(f.DeclaringType.TypeHandle);
+				initialStatics[f] = Copy(f.GetValue(null));
+			}
+		}
+		foreach (KeyValuePair<FieldInfo, object> entry in initialStatics) entry.Key.SetValue(null, Copy(entry.Value));
+	}
+
+	static object Copy(object value) { return value is Array a ? a.Clone() : value; }
+
+	/// <summary>
+	/// One typed command (see README); false once the game has ended.
+	/// </summary>
+	public static bool Command(string line, TextWriter output)
+	{
+		string[] words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+		if (words.Length == 0) return true;
+		switch (words[0])
+		{
+			case "quit":
+				Quit();
+				return false;
+			case "wait":
+				PlayerLoop.Run(float.Parse(words[1], System.Globalization.CultureInfo.InvariantCulture));
+				break;
+			case "touch":
+				Touch(words[1]);
+				break;
+			case "key":
+				PlayerLoop.BackKey();
+				PlayerLoop.Step();
+				break;
+			case "focus":
+				PlayerLoop.Broadcast("OnApplicationFocus", words[1] == "on");
+				break;
+			case "drag":
+				Drag(float.Parse(words[1], System.Globalization.CultureInfo.InvariantCulture));
+				break;
+			case "screen":
+				Screen(words.Length > 1 ? words[1] : null, output);
+				break;
+			default:
+				Tap(words[0], words[1], words.Length > 2 ? words[2] : null);
+				break;
+		}
+		if (PlayerLoop.QuitRequested) { Quit(); return false; }
+		return true;
+	}
+
+	// A tap on a UI button: the message to the scene object, with the button's GameObject.
+	public static void Tap(string objectName, string method, string button = null)
+	{
+		GameObject target = objects.Values.First(b => b.name == objectName).gameObject;
+		GameObject buttonObject = null;
+		if (button != null)
+			buttonObject = GameObject.all.Where(g => g.name == button).OrderByDescending(g => g.activeInHierarchy).FirstOrDefault() ?? new GameObject(button);
+		try { target.SendMessage(method, buttonObject); }
+		catch (TargetInvocationException e) { PlayerLoop.Report(e); }
+	}
+
+	// A tap on the first active object with that tag, through Input and the raycast.
+	public static void Touch(string tag)
+	{
+		GameObject go = GameObject.FindGameObjectsWithTag(tag).FirstOrDefault();
+		if (go == null) return;
+		PlayerLoop.Press(WorldCamera.WorldToScreenPoint(go.transform.position));
+		PlayerLoop.Step();
+		PlayerLoop.Release();
+		PlayerLoop.Step();
+	}
+
+	// A press above 400 px, the pointer moved by that many pixels over a few frames, released.
+	public static void Drag(float pixels)
+	{
+		const int Frames = 5;
+		Vector3 start = new Vector3(PlayerLoop.ScreenWidth / 2, 800, 0);
+		PlayerLoop.Press(start);
+		PlayerLoop.Step();
+		for (int i = 1; i <= Frames; i++)
+		{
+			PlayerLoop.MovePointer(start + new Vector3(pixels * i / Frames, 0, 0));
+			PlayerLoop.Step();
+		}
+		PlayerLoop.Release();
+		PlayerLoop.Step();
+	}
+
+	// Each active UILabel with text: its path and text.
+	public static void Screen(string filter, TextWriter output)
+	{
+		foreach (GameObject go in GameObject.all.ToArray())
+		{
+			UILabel label = go.components.OfType<UILabel>().FirstOrDefault();
+			if (label == null || string.IsNullOrEmpty(label.text) || !go.activeInHierarchy) continue;
+			string path = go.name;
+			for (Transform t = go.transform.parent; t != null; t = t.parent) path = t.name + "/" + path;
+			if (filter == null || path.Contains(filter)) output.WriteLine(path + ": " + label.text);
+		}
+	}
+
+	public static void Quit()
+	{
+		PlayerLoop.Broadcast("OnApplicationQuit");
+		PlayerPrefs.Save();
+	}
+}

@@ -1,0 +1,109 @@
+// What the scene holds that the code needs and does not say itself, taken from the code.
+using System.Collections.Generic;
+
+static partial class Scene
+{
+	// Lengths of public arrays that are declared without one ("Class.Field" -> length).
+	static readonly Dictionary<string, int> ArrayLengths = new Dictionary<string, int>
+	{
+		{ "CarInstance.Colors", 18 }, // CarInstance.cs:253 Colors[17]
+		{ "PersonInstance.Colors", 20 }, // PersonInstance.3.cs:606 Colors[19]
+		{ "PersonInstance.person_Shit", 8 }, // PersonInstance.2.cs:208 Random.Range(0, 8) indexes it
+		{ "GameManager.Stage_Label", 6 }, // GameManager.cs:284 loops i < 6
+		{ "GameManager.Mainui_Grid", 2 }, // GameManager.2.cs:615 [1]
+		{ "GameManager.Mainui_Back", 3 }, // GameManager.2.cs:624 loops i < 3
+		{ "GameManager.Collection_Option", 6 }, // GameManager_1.cs:776 [5]
+		{ "GameManager.Choice_Vending", 42 }, // GameManager.4.cs:55 slot 41
+		{ "GameManager.Collection_OBJ_Menu", 42 }, // GameManager.5.cs:32 [tapped button's name]; parallel to Choice_Vending (one menu per stand)
+		{ "GameManager.Dutorial_Text", 23 }, // GameManager.8.cs:333 [22]
+		{ "GameManager.TutorialButton_Back", 8 }, // GameManager.8.cs:378 Tutorial_Effect(.., 7, ..) indexes button[7]
+		{ "GameManager.turorial_Boxcollider", 11 }, // GameManager.8.cs:373 [10]
+		{ "LanguageManager.Languages", 11 }, // LanguageManager.cs:154 loops i < 11
+		{ "LevelManager.LandButton", 6 }, // LevelManager.cs:486 loops i < 6
+		{ "LevelManager.Stage_Level", 6 }, // LevelManager.cs:284 loops i < 6
+		{ "LevelManager.Stage_Vending", 6 }, // LevelManager.cs:427 Vending_Lable2(.., 5)
+		{ "LevelManager.Stage_Speed", 6 }, // LevelManager.cs:291 Level_Text(i) in the i < 6 loop
+		{ "LevelManager.Stage_LevelupGold", 6 }, // LevelManager.cs:308 own-Length loop reads data.Stage_LevelUp_Gold[i] (6)
+		{ "LevelManager.AD_OBJ", 6 }, // LevelManager.cs:349 [5]
+		{ "LevelManager.StageBT", 5 }, // LevelManager.cs:863 Get_Anim(StageBT, 4)
+		{ "ObjManager.Stage_Folder", 7 }, // ObjManager.10.cs:65 [6]
+		{ "ObjManager.Stage01_Icon", 16 }, // ObjManager.10.cs:100 [15]
+		{ "ObjManager.Stage02_Icon", 26 }, // ObjManager.10.cs:132 [25]
+		{ "ObjManager.Stage03_Icon", 49 }, // ObjManager.10.cs:168 [48]
+		{ "ObjManager.Stage04_Icon", 47 }, // ObjManager.10.cs:210 [46]
+		{ "ObjManager.Stage05_Icon", 48 }, // ObjManager.10.cs:241 [47]
+		{ "ObjManager.Stage06_Icon", 32 }, // ObjManager.10.cs:279 [31]
+		{ "ObjManager.Hidden_Icon", 34 }, // ObjManager.5.cs:47 loops a < Hidden_Sales_Label.Length (34)
+		{ "ObjManager.Stage01_Icon_Touch", 16 }, // ObjManager.cs:274 loops j < Stage01_OBJ_InstallGold.Length (16)
+		{ "ObjManager.Stage02_Icon_Touch", 26 }, // ObjManager.cs:294 loops j < Stage02_OBJ_InstallGold.Length (26)
+		{ "ObjManager.Stage03_Icon_Touch", 49 }, // ObjManager.cs:311 loops j < Stage03_OBJ_InstallGold.Length (49)
+		{ "ObjManager.Stage04_Icon_Touch", 47 }, // ObjManager.cs:328 loops j < Stage04_OBJ_InstallGold.Length (47)
+		{ "ObjManager.Stage05_Icon_Touch", 48 }, // ObjManager.cs:345 loops j < Stage05_OBJ_InstallGold.Length (48)
+		{ "ObjManager.Stage06_Icon_Touch", 32 }, // ObjManager.cs:360 loops j < Stage06_OBJ_InstallGold.Length (32)
+		{ "ObjManager.Hidden_Icon_Touch", 34 }, // ObjManager.cs:375 loops j < Hidden_OBJ_InstallGold.Length (34)
+		{ "ObjManager.Stage01_vending", 5 }, // ObjManager.2.cs:59 GoldUp(.., 4, ..) indexes VendingOBJ[4] (ObjManager.9.cs:184)
+		{ "ObjManager.Stage02_vending", 5 }, // ObjManager.2.cs:105 GoldUp vendings 4
+		{ "ObjManager.Stage03_vending", 6 }, // ObjManager.2.cs:158 GoldUp vendings 5
+		{ "ObjManager.Stage04_vending", 6 }, // ObjManager.2.cs:211 GoldUp vendings 5
+		{ "ObjManager.Stage05_vending", 6 }, // ObjManager.2.cs:262 GoldUp vendings 5
+		{ "ObjManager.Stage06_vending", 7 }, // ObjManager.2.cs:321 GoldUp vendings 6
+		{ "ObjManager.Hidden_vending", 7 }, // ObjManager.2.cs:387 GoldUp vendings 6
+		{ "SoundManager.Player", 2 }, // SoundManager.cs:124 [1]
+		{ "SoundManager.BGM", 6 }, // GameManager.cs:236 BGM_(5)
+		{ "SoundManager.Fiver_OBJ", 5 }, // PersonInstance.cs:419 FiverOBJ(4)
+		{ "SoundManager.OBJ_Effect", 6 }, // SoundManager.cs:221 [5]
+		{ "Title.CityBack", 7 }, // Title.cs:434 [6]
+		{ "Title.LandBack", 6 }, // Title.cs:440 [5]
+		{ "Title.BeachBack", 11 }, // Title.cs:451 [10]
+		{ "Vending.Ballon_Touch_Label", 7 }, // Vending.12.cs:691 Balloon_Label(800, 6)
+		{ "Vending.Stage1_VendingPosObj", 5 }, // Vending.7.cs:409 [4]
+		{ "Vending.Stage2_VendingPosObj", 5 }, // Vending.7.cs:553 [4]
+		{ "Vending.Stage3_VendingPosObj", 6 }, // Vending.8.cs:80 [5]
+		{ "Vending.Stage4_VendingPosObj", 6 }, // Vending.8.cs:272 [5]
+		{ "Vending.Stage5_VendingPosObj", 6 }, // Vending.8.cs:460 [5]
+		{ "Vending.Stage6_VendingPosObj", 7 }, // Vending.9.cs:58 [6]
+		{ "Vending.VendingFolder", 6 }, // Vending.2.cs:390 [5]
+		{ "Vending.Vending_OBJ", 5 }, // Vending.4.cs:257 [4]
+		{ "Vending.Vending2_OBJ", 5 }, // Vending.4.cs:510 [4]
+		{ "Vending.Vending3_OBJ", 6 }, // Vending.4.cs:936 [5]
+		{ "Vending.Vending4_OBJ", 6 }, // Vending.4.cs:1330 [5]
+		{ "Vending.Vending5_OBJ", 6 }, // Vending.4.cs:1756 [5]
+		{ "Vending.Vending6_OBJ", 7 }, // Vending.4.cs:2078 [6]
+		{ "Vending.HiddenVending_OBJ", 7 }, // Vending.4.cs:2453 [6]
+		{ "Vending.VendingIcon", 42 }, // Vending.12.cs:364 [41]
+		{ "Vending.VendingInfo", 42 }, // Vending.cs:338 [vendinglevel_backint], up to 41 (GameManager.cs:354)
+		{ "Vending.ZoomOBJ", 42 }, // Vending.12.cs:717 loops i < VendingInfo.Length (42)
+	};
+
+	// Arrays whose initializer is shorter than the code indexes them ("Class.Field" -> length needed).
+	static readonly Dictionary<string, int> LongerArrays = new Dictionary<string, int>
+	{
+		{ "GameManager.Quest_Clear_Button", 8 }, // GameManager.3.cs:613 index 7 on new UIButton[7]
+		{ "ObjManager.Stage05_4", 6 }, // ObjManager.7.cs:466 OBJ_Empty_Check(.., 6) and ObjManager.4.cs:387 StartOBJ2(6, ..) on new GameObject[3]
+		{ "ObjManager.Stage05_4_Change", 6 }, // ObjManager.7.cs:466 OBJ_Empty_Check(.., 6) on new GameObject[3]
+	};
+
+	// Fields of type GameObject (or GameObject[]) that name the object a behaviour lives on ("Class.Field" -> behaviour class name), e.g. Script_Main, AD_OBJ_Main -> GameManager (UIButtonMessages they wire send to it).
+	static readonly Dictionary<string, string> BehaviourObjects = new Dictionary<string, string>
+	{
+		{ "GameManager.Script_Main", "GameManager" }, // GameManager.3.cs:655, GameManager.8.cs:68/70/198 target for AD_OBJ_Click, Exit_Yes, Exit_No, RestartGold_Button
+		{ "LevelManager.AD_OBJ_Main", "GameManager" }, // LevelManager.cs:360/389 target for AD_Click (GameManager.3.cs:590)
+	};
+
+	// Prefab / scene GameObject fields whose copies are tapped or looked up by tag, with the tag they carry and whether they need a BoxCollider2D ("Class.Field" -> tag). e.g. balloon prefabs "Balloon", poop prefabs "Shit", pedestrians "Person".
+	static readonly Dictionary<string, string> Tags = new Dictionary<string, string>
+	{
+		{ "PersonInstance.ChildManPerfab/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // child shown at PersonInstance.3.cs:319, tapped (GameManager.2.cs:743): needs BoxCollider2D
+		{ "PersonInstance.ChildWomanPerfab/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // same child, same tap: needs BoxCollider2D
+		{ "PersonInstance.person_Shit", "Shit" }, // every element; PersonInstance.2.cs:216 copies, tapped (GameManager.2.cs:757/762): needs BoxCollider2D
+		{ "PersonInstance.Shit", "Shit" }, // PersonInstance.2.cs:191 dog mess copies, tapped the same way: needs BoxCollider2D
+		{ "PersonInstance.PersonManPrefab", "Person" }, // found by tag (LevelManager.cs:679, Vending.11.cs:228), no collider
+		{ "PersonInstance.PersonWomanPrefab", "Person" }, // same, no collider
+		{ "PersonInstance.ChildManPerfab", "Person" }, // same, no collider
+		{ "PersonInstance.ChildWomanPerfab", "Person" }, // same, no collider
+		{ "PersonInstance.Alien1", "Alien" }, // found by tag on leaving a land (LevelManager.cs:686), no collider
+		{ "PersonInstance.Alien2", "Alien" }, // same, no collider
+		{ "GameManager.NotUse", "Collection_Icon" }, // lock copies (GameManager.6.cs:26, GameManager.4.cs:104) removed by tag in Collection_Off (GameManager_1.cs:786), no collider
+		{ "GameManager.Info", "Collection_Icon" }, // found-badge copies (GameManager.4.cs:88) made on every Collection_On, removed the same way, no collider
+	};
+}
