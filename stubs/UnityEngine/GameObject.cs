@@ -192,7 +192,7 @@ namespace UnityEngine
 		public Transform parent
 		{
 			get { return parentTransform; }
-			set { SetParent(value, position); }
+			set { Vector3 world = position; SetParent(value, Vector3.zero); position = world; }
 		}
 
 		internal void SetParent(Transform value, Vector3 newLocal)
