@@ -10,7 +10,7 @@ public partial class GameManager : MonoBehaviour {
         // Vending_Get array and its Obj_Getint array.
         Collection_vending_Label_(00, 03, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_Get, 0, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Obj_Getint[0]);
         Collection_vending_Label_(01, 05, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_Get, 1, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Obj_Getint[1]);
-        Collection_vending_Label_(02, 05, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_Get, 2, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Obj_Getint[2]);
+        Collection_vending_Label_(02, 06, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_Get, 2, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Obj_Getint[2]);
         Collection_vending_Label_(03, 01, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_Get, 3, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Obj_Getint[3]);
         Collection_vending_Label_(04, 01, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_Get, 4, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Obj_Getint[4]);
         Collection_vending_Label_(05, 01, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_Get, 5, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Obj_Getint[5]);

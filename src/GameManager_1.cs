@@ -613,7 +613,7 @@ public partial class GameManager : MonoBehaviour
             else if (reward < 85)
             {
                 // Gives 27..31. "reward - 4" gives child names 23..27. 29 and 30 share Getint slot
-                // 2, and 31 uses slot 6.
+                // 3 (stand 4, where the collection lays them out), and 31 uses slot 6.
                 reward = Random.Range(27, 32);
 
                 if (reward == 27)
@@ -629,7 +629,7 @@ public partial class GameManager : MonoBehaviour
                 else if (reward == 29 || reward == 30)
                 {
                     Reward_OBJ(MultiPlayMenuManager.instantiate.mProgress.data.Stage6_OBJ_Get, reward,
-                        reward - 4, MultiPlayMenuManager.instantiate.mProgress.data.Stage6_Obj_Getint, 2);
+                        reward - 4, MultiPlayMenuManager.instantiate.mProgress.data.Stage6_Obj_Getint, 3);
                 }
                 else
                 {
