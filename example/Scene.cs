@@ -47,6 +47,7 @@ public static partial class Scene
 		}
 		foreach (MonoBehaviour behaviour in objects.Values) Wire(behaviour);
 		foreach (KeyValuePair<string, string> entry in Tags) TagPrefab(entry.Key, entry.Value);
+		foreach (GameObject page in Get<GameManager>().Collection_Option) page.AddComponent<UISprite>().alpha = 0; // the collection's land pages: sprites, hidden until one is faded in (GameManager_1.cs:824)
 	}
 
 	// A prefab (an asset copied into the scene) whose copies, or the child at the path under them,
