@@ -182,6 +182,7 @@ public static partial class Scene
 		GameObject buttonObject = null;
 		if (button != null)
 			buttonObject = GameObject.all.Where(g => g.name == button).OrderByDescending(g => g.activeInHierarchy).FirstOrDefault() ?? new GameObject(button);
+		if (buttonObject != null && buttonObject.components.OfType<UIButton>().Any(b => !b.isEnabled)) return; // a disabled button takes no tap
 		try { target.SendMessage(method, buttonObject); }
 		catch (TargetInvocationException e) { PlayerLoop.Report(e); }
 	}

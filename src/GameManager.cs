@@ -244,6 +244,7 @@ public partial class GameManager : MonoBehaviour
 		objmanager.OBJPosition_Check();
 		Jewelry_UpDown();
 		Star_Start();
+		Quest_Check();
 
 		// Runs after all the setup above, so the reward it shows sees the loaded labels and stars.
 		StartCoroutine(Restart_Reward());
@@ -251,7 +252,7 @@ public partial class GameManager : MonoBehaviour
 
 	public void UnlockTest()
 	{
-		if (MultiPlayMenuManager.instantiate.Authenticated == true)
+		if (MultiPlayMenuManager.instantiate.Authenticated == false)
 		MultiPlayMenuManager.instantiate.SocialLogin();
 		else
 		MultiPlayMenuManager.instantiate.UnlockAchievement(Ids.achievement_showmethemoney1);
