@@ -617,9 +617,9 @@ public partial class GameManager : MonoBehaviour {
         yield return new WaitForSeconds(1);
         TweenAlpha.Begin(RewordLabel, 0.7f, 0, 0);
         yield return new WaitForSeconds(0.8f);
-        // The 5 gems are added only after the label has faded, about 1.8 s later. The gem label is
-        // not refreshed here.
-        MultiPlayMenuManager.instantiate.mProgress.data.Jewelry += 5;
+        // The 5 gems are added only after the label has faded, about 1.8 s later, and the gem label
+        // is refreshed with them.
+        Jewelry_Up(5);
         Destroy(RewordLabel);
     }
 
