@@ -3,6 +3,9 @@ using DG.Tweening;
 
 public partial class GameManager : MonoBehaviour
 {
+    // Set by LevelReset: the tutorial is owed again, so Endtime leaves it unplayed.
+    bool levelReset;
+
     /// <summary>
     /// Resets the shared progress record to a new-game state and saves it. Every write goes to
     /// MultiPlayMenuManager.instantiate.mProgress.data, so that record and its arrays must already
@@ -63,7 +66,7 @@ public partial class GameManager : MonoBehaviour
         }
         for(int i = 0; i < MultiPlayMenuManager.instantiate.mProgress.data.StageLevel.Length; i++)
         {
-            MultiPlayMenuManager.instantiate.mProgress.data.StageLevel[i] = 0;
+            MultiPlayMenuManager.instantiate.mProgress.data.StageLevel[i] = LevelManager.GameStageLevel[i] = 0;
         }
         // The loop is bounded by Stage1_VendingLevels.Length but also indexes
         // Stage1_Vending_Comlate. The second array must be at least as long as the first, or this
@@ -1546,6 +1549,7 @@ public partial class GameManager : MonoBehaviour
         }
         // Setting this to false makes the tutorial flag read as not yet played again.
         MultiPlayMenuManager.instantiate.mProgress.data.dutorial_Play = false;
+        levelReset = true;
         // GEndStage restarts at 1, while the stage arrays above treat index 0 as the first stage.
         MultiPlayMenuManager.instantiate.mProgress.data.GEndStage = 1;
         // Gold starts at 0, which is why Stage1_Vending_Install_Gold[0] and

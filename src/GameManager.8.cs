@@ -134,8 +134,8 @@ public partial class GameManager : MonoBehaviour
         string now = DateTime.Now.ToString("yyyyMMddHHmmss");
         MultiPlayMenuManager.instantiate.mProgress.data.Reward_Time[1] = Convert.ToInt64(now);
         // Each save on leaving marks the tutorial as played, so an interrupted tutorial is not
-        // required again.
-        MultiPlayMenuManager.instantiate.mProgress.data.dutorial_Play = true;
+        // required again; after LevelReset it stays owed.
+        if (!levelReset) MultiPlayMenuManager.instantiate.mProgress.data.dutorial_Play = true;
         MultiPlayMenuManager.instantiate.SaveProgress();
     }
 
