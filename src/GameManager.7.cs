@@ -818,14 +818,13 @@ public partial class GameManager : MonoBehaviour
         MultiPlayMenuManager.instantiate.mProgress.data.Hidden_OBJ_Install_Gold[33] = 195;
         // Sales values per item. Each stage's table must have the same length as its install-price
         // and speed tables, because all three are indexed by the same item index.
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[0] = 100000000000000;
-        // Indices 0 to 5 here hold values far larger than the rest of the stage 1 table. The same
-        // index reads the same item across all three stage 1 tables.
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[1] = 100000000000;
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[2] = 100000000000;
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[3] = 100000000000;
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[4] = 100000000000;
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[5] = 100000000000;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[0] = 20;
+        // The same index reads the same item across all three stage 1 tables.
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[1] = 23;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[2] = 25;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[3] = 35;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[4] = 38;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[5] = 41;
         MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[6] = 45;
         MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[7] = 60;
         MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[8] = 64;
