@@ -3,6 +3,9 @@ using DG.Tweening;
 
 public partial class GameManager : MonoBehaviour
 {
+    // Set by LevelReset: the tutorial is owed again, so Endtime leaves it unplayed.
+    bool levelReset;
+
     /// <summary>
     /// Resets the shared progress record to a new-game state and saves it. Every write goes to
     /// MultiPlayMenuManager.instantiate.mProgress.data, so that record and its arrays must already
@@ -63,7 +66,7 @@ public partial class GameManager : MonoBehaviour
         }
         for(int i = 0; i < MultiPlayMenuManager.instantiate.mProgress.data.StageLevel.Length; i++)
         {
-            MultiPlayMenuManager.instantiate.mProgress.data.StageLevel[i] = 0;
+            MultiPlayMenuManager.instantiate.mProgress.data.StageLevel[i] = LevelManager.GameStageLevel[i] = 0;
         }
         // The loop is bounded by Stage1_VendingLevels.Length but also indexes
         // Stage1_Vending_Comlate. The second array must be at least as long as the first, or this
@@ -815,14 +818,13 @@ public partial class GameManager : MonoBehaviour
         MultiPlayMenuManager.instantiate.mProgress.data.Hidden_OBJ_Install_Gold[33] = 195;
         // Sales values per item. Each stage's table must have the same length as its install-price
         // and speed tables, because all three are indexed by the same item index.
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[0] = 100000000000000;
-        // Indices 0 to 5 here hold values far larger than the rest of the stage 1 table. The same
-        // index reads the same item across all three stage 1 tables.
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[1] = 100000000000;
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[2] = 100000000000;
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[3] = 100000000000;
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[4] = 100000000000;
-        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[5] = 100000000000;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[0] = 20;
+        // The same index reads the same item across all three stage 1 tables.
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[1] = 23;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[2] = 25;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[3] = 35;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[4] = 38;
+        MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[5] = 41;
         MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[6] = 45;
         MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[7] = 60;
         MultiPlayMenuManager.instantiate.mProgress.data.Stage1_OBJ_SalesGold[8] = 64;
@@ -1546,6 +1548,7 @@ public partial class GameManager : MonoBehaviour
         }
         // Setting this to false makes the tutorial flag read as not yet played again.
         MultiPlayMenuManager.instantiate.mProgress.data.dutorial_Play = false;
+        levelReset = true;
         // GEndStage restarts at 1, while the stage arrays above treat index 0 as the first stage.
         MultiPlayMenuManager.instantiate.mProgress.data.GEndStage = 1;
         // Gold starts at 0, which is why Stage1_Vending_Install_Gold[0] and
