@@ -553,8 +553,8 @@ public partial class GameManager : MonoBehaviour
 			levelmanager.SaveData();
 			vending.StartCoroutine(vending.VendingOut()); //자판기애 올라와있는것 보여줌
 			PersonInstance.MoveUp = false; //사람들 등장
-			StartCoroutine(MovingStarCreat());
 			MultiPlayMenuManager.instantiate.mProgress.data.GEndStage = 5; //스테이지 넘기기
+			StartCoroutine(MovingStarCreat());
 			MultiPlayMenuManager.instantiate.SaveProgress();
 			levelmanager.StartCoroutine("StageOut");
 			StartCoroutine("ZoomOutIn");
