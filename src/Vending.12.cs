@@ -133,7 +133,7 @@ public partial class Vending : MonoBehaviour
 
                 for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage2_VendingPos.Length; j++)
                 {
-                    if (Stage2_VendingPos[j] == k)
+                    if (Stage2_VendingPos[j] == k - 5)
                     {
                         LockOBJ.SetActive(false);
                         Complate.SetActive(false);
@@ -161,7 +161,7 @@ public partial class Vending : MonoBehaviour
 
                     for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage2_VendingPos.Length; j++)
                     {
-                        if (Stage2_VendingPos[j] == 9)
+                        if (Stage2_VendingPos[j] == 4)
                         {
                             LockOBJ.SetActive(false);
                             Complate.SetActive(false);
@@ -211,7 +211,7 @@ public partial class Vending : MonoBehaviour
 
                 for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage3_VendingPos.Length; j++)
                 {
-                    if (Stage3_VendingPos[j] == k)
+                    if (Stage3_VendingPos[j] == k - 10)
                     {
                         LockOBJ.SetActive(false);
                         Complate.SetActive(false);
@@ -239,7 +239,7 @@ public partial class Vending : MonoBehaviour
 
                     for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage3_VendingPos.Length; j++)
                     {
-                        if (Stage3_VendingPos[j] == 15)
+                        if (Stage3_VendingPos[j] == 5)
                         {
                             LockOBJ.SetActive(false);
                             Complate.SetActive(false);
@@ -294,7 +294,7 @@ public partial class Vending : MonoBehaviour
 
                 for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage4_VendingPos.Length; j++)
                 {
-                    if (Stage4_VendingPos[j] == k)
+                    if (Stage4_VendingPos[j] == k - 16)
                     {
                         LockOBJ.SetActive(false);
                         Complate.SetActive(false);
@@ -322,7 +322,7 @@ public partial class Vending : MonoBehaviour
 
                     for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage4_VendingPos.Length; j++)
                     {
-                        if (Stage4_VendingPos[j] == 21)
+                        if (Stage4_VendingPos[j] == 5)
                         {
                             LockOBJ.SetActive(false);
                             Complate.SetActive(false);
@@ -376,7 +376,7 @@ public partial class Vending : MonoBehaviour
 
                 for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage5_VendingPos.Length; j++)
                 {
-                    if (Stage5_VendingPos[j] == k)
+                    if (Stage5_VendingPos[j] == k - 22)
                     {
                         LockOBJ.SetActive(false);
                         Complate.SetActive(false);
@@ -404,7 +404,7 @@ public partial class Vending : MonoBehaviour
 
                     for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage5_VendingPos.Length; j++)
                     {
-                        if (Stage5_VendingPos[j] == 27)
+                        if (Stage5_VendingPos[j] == 5)
                         {
                             LockOBJ.SetActive(false);
                             Complate.SetActive(false);
@@ -446,7 +446,7 @@ public partial class Vending : MonoBehaviour
 
                 for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage6_VendingPos.Length; j++)
                 {
-                    if (Stage6_VendingPos[j] == k)
+                    if (Stage6_VendingPos[j] == k - 28)
                     {
                         LockOBJ.SetActive(false);
                         Complate.SetActive(false);
@@ -474,7 +474,7 @@ public partial class Vending : MonoBehaviour
 
                     for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage6_VendingPos.Length; j++)
                     {
-                        if (Stage6_VendingPos[j] == 33)
+                        if (Stage6_VendingPos[j] == 5)
                         {
                             LockOBJ.SetActive(false);
                             Complate.SetActive(false);
@@ -497,7 +497,7 @@ public partial class Vending : MonoBehaviour
 
                     for (int j = 0; j < MultiPlayMenuManager.instantiate.mProgress.data.Stage6_VendingPos.Length; j++)
                     {
-                        if (Stage6_VendingPos[j] == 34)
+                        if (Stage6_VendingPos[j] == 6)
                         {
                             LockOBJ.SetActive(false);
                             Complate.SetActive(false);
@@ -521,12 +521,12 @@ public partial class Vending : MonoBehaviour
         // 숨겨진 뽑기 상자.
         for (int i = 0; i < 7; i++)
         {
-            // i runs 0 to 6, so this shows icons 34 to 40, and HiddenVending needs at least 7
-            // entries. Icon 34 is also the last stage-six box.
+            // i runs 0 to 6, so this shows the hidden icons 35 to 41, and HiddenVending needs at
+            // least 7 entries.
             if (HiddenVending[i] == 1)
             {
-                VendingIcon[i + 34].transform.parent = m_grid.gameObject.transform;
-                VendingIcon[i + 34].SetActive(true);
+                VendingIcon[i + 35].transform.parent = m_grid.gameObject.transform;
+                VendingIcon[i + 35].SetActive(true);
             }
         }
 
