@@ -315,7 +315,7 @@ public partial class GameManager : MonoBehaviour
 				// slot 4 and label 39.
 				vending.LevelUpLabel_Check(MultiPlayMenuManager.instantiate.mProgress.data.Stage1_VendingPos, i, MultiPlayMenuManager.instantiate.mProgress.data. Stage1_Vending_LevelUp_Gold, i, i);
 			}
-			vending.LevelUpLabel_Check(MultiPlayMenuManager.instantiate.mProgress.data.Stage1_VendingPos, 14, MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_LevelUp_Gold, 4, 39);
+			vending.LevelUpLabel_Check(MultiPlayMenuManager.instantiate.mProgress.data.Stage1_VendingPos, 14, MultiPlayMenuManager.instantiate.mProgress.data.Hidden_Vending_LevelUp_Gold, 4, 39);
 		}
 		else if (MultiPlayMenuManager.instantiate.mProgress.data.GEndStage == 4)
 		{
@@ -339,10 +339,10 @@ public partial class GameManager : MonoBehaviour
 			{
 				vending.LevelUpLabel_Check(MultiPlayMenuManager.instantiate.mProgress.data.Stage4_VendingPos, i, MultiPlayMenuManager.instantiate.mProgress.data.Stage4_Vending_LevelUp_Gold, i, i + 16);
 			}
-			// In this branch the extra calls read Stage3_VendingPos while the loop above reads
-			// Stage4_VendingPos.
-			vending.LevelUpLabel_Check(MultiPlayMenuManager.instantiate.mProgress.data.Stage3_VendingPos, 11, MultiPlayMenuManager.instantiate.mProgress.data.Hidden_Vending_LevelUp_Gold, 1, 36);
-			vending.LevelUpLabel_Check(MultiPlayMenuManager.instantiate.mProgress.data.Stage3_VendingPos, 13, MultiPlayMenuManager.instantiate.mProgress.data.Hidden_Vending_LevelUp_Gold, 3, 38);
+			// Hidden stands 11 and 13 are placed on this land, so the extra calls read
+			// Stage4_VendingPos like the loop above.
+			vending.LevelUpLabel_Check(MultiPlayMenuManager.instantiate.mProgress.data.Stage4_VendingPos, 11, MultiPlayMenuManager.instantiate.mProgress.data.Hidden_Vending_LevelUp_Gold, 1, 36);
+			vending.LevelUpLabel_Check(MultiPlayMenuManager.instantiate.mProgress.data.Stage4_VendingPos, 13, MultiPlayMenuManager.instantiate.mProgress.data.Hidden_Vending_LevelUp_Gold, 3, 38);
 		}
 		else if (MultiPlayMenuManager.instantiate.mProgress.data.GEndStage == -1)
 		{

@@ -585,10 +585,10 @@ public partial class Vending : MonoBehaviour
                 MultiPlayMenuManager.instantiate.mProgress.data.Stage2_Vending_LevelUp_Gold[4] *= GoldUp(MultiPlayMenuManager.instantiate.mProgress.data.Stage2_VendingLevel[4]);
                 // 레벨업시 필요골드 변동될때 소수점 3자리까지만 표시
                 MultiPlayMenuManager.instantiate.mProgress.data.Stage2_Vending_LevelUp_Gold[4] = System.Math.Round((MultiPlayMenuManager.instantiate.mProgress.data.Stage2_Vending_LevelUp_Gold[4] * 1000)) * 0.001f;
-                // 벤딩 레벨에따른 상승량 계산
-                VendingZoomLabel(MultiPlayMenuManager.instantiate.mProgress.data.Stage2_VendingLevel, 4, MultiPlayMenuManager.instantiate.mProgress.data.Stage2_Vending_LevelUp_Gold);
                 // 벤딩레벨 증강
                 MultiPlayMenuManager.instantiate.mProgress.data.Stage2_VendingLevel[4]++;
+                // 벤딩 레벨에따른 상승량 계산
+                VendingZoomLabel(MultiPlayMenuManager.instantiate.mProgress.data.Stage2_VendingLevel, 4, MultiPlayMenuManager.instantiate.mProgress.data.Stage2_Vending_LevelUp_Gold);
                 // 오브제 매출 레이블
                 objmanager.OBj_Sales_Label(4);
                 // 레벨업 시 카메라 자동 방향 전환

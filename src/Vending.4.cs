@@ -501,9 +501,9 @@ public partial class Vending : MonoBehaviour {
                 MultiPlayMenuManager.instantiate.mProgress.data.Stage2_Vending_LevelUp_Gold[4]
                     = Math.Round(MultiPlayMenuManager.instantiate.mProgress.data.Stage2_Vending_LevelUp_Gold[4] * 1000d) * 0.001f;
 
-                VendingZoomLabel(MultiPlayMenuManager.instantiate.mProgress.data.Stage2_VendingLevel, 4, MultiPlayMenuManager.instantiate.mProgress.data.Stage2_Vending_LevelUp_Gold);
-
                 MultiPlayMenuManager.instantiate.mProgress.data.Stage2_VendingLevel[4]++;
+
+                VendingZoomLabel(MultiPlayMenuManager.instantiate.mProgress.data.Stage2_VendingLevel, 4, MultiPlayMenuManager.instantiate.mProgress.data.Stage2_Vending_LevelUp_Gold);
 
                 objmanager.OBj_Sales_Label(4);
                 // Effect target is Vending2_OBJ[4].
