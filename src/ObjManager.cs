@@ -360,9 +360,9 @@ public partial class ObjManager : MonoBehaviour
         for (int j = 0; j < Stage06_OBJ_InstallGold.Length; j++)
         {
             Stage06_OBJ_InstallGold[j] = Stage06_Icon_Touch[j].transform.Find("Label").gameObject;
-            // Stage06_OBJ_InstallGold has only 32 entries, so every index passes this check and
-            // every label takes the comma-formatted text.
-            if (j <= 43)
+            // Indices 0 to 26 are comma-formatted and 27 to 31 are raw, matching the 27 entries of
+            // Stage06_Icon_True.
+            if (j <= 26)
             {
                 Stage06_OBJ_InstallGold[j].GetComponent<UILabel>().text = gamemanager.GetThousandCommaText(MultiPlayMenuManager.instantiate.mProgress.data.Stage6_OBJ_Install_Gold[j]).ToString();
             }
