@@ -295,8 +295,9 @@ public partial class ObjManager : MonoBehaviour {
                 }
                 // This slot writes 12 into element 0 of Stage01_vending05_pos itself and starts
                 // Stage01_5Complate instead of OBJPos. Obj_Pos is not used here, so element 0 is
-                // set whatever spot number the name carries.
+                // set whatever spot number the name carries. It is saved like every other placement.
                 Stage01_vending05_pos[0] = 12;
+                OBJSave();
                 StartCoroutine(Stage01_5Complate());
                 OBJComplate(MultiPlayMenuManager.instantiate.mProgress.data.Stage1_vending_OBJ_int, 4, 1);
                 if (MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_Comlate[4] < 1)
