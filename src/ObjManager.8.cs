@@ -1413,7 +1413,7 @@ public partial class ObjManager : MonoBehaviour {
                         Stage05_5[i].GetComponent<UIButtonMessage>().enabled = false;
                         Stage05_5_Change[i].GetComponent<UIButtonMessage>().enabled = false;
                     }
-                    StartCoroutine(OBJPos(12, Stage05_OBJ, Stage05_vending05_pos, Stage05_5, Obj_Pos - 1, Stage05_vending[4]));
+                    StartCoroutine(OBJPos(12, Stage05_OBJ, Stage05_vending05_pos, Stage05_5_Change, Obj_Pos - 1, Stage05_vending[4]));
                     gamemanager.Gold_up(-MultiPlayMenuManager.instantiate.mProgress.data.Stage5_OBJ_Install_Gold[CopyInt]);
                     GoldUpStart();
                 }
