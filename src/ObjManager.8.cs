@@ -295,8 +295,9 @@ public partial class ObjManager : MonoBehaviour {
                 }
                 // This slot writes 12 into element 0 of Stage01_vending05_pos itself and starts
                 // Stage01_5Complate instead of OBJPos. Obj_Pos is not used here, so element 0 is
-                // set whatever spot number the name carries.
+                // set whatever spot number the name carries. It is saved like every other placement.
                 Stage01_vending05_pos[0] = 12;
+                OBJSave();
                 StartCoroutine(Stage01_5Complate());
                 OBJComplate(MultiPlayMenuManager.instantiate.mProgress.data.Stage1_vending_OBJ_int, 4, 1);
                 if (MultiPlayMenuManager.instantiate.mProgress.data.Stage1_Vending_Comlate[4] < 1)
@@ -1412,7 +1413,7 @@ public partial class ObjManager : MonoBehaviour {
                         Stage05_5[i].GetComponent<UIButtonMessage>().enabled = false;
                         Stage05_5_Change[i].GetComponent<UIButtonMessage>().enabled = false;
                     }
-                    StartCoroutine(OBJPos(12, Stage05_OBJ, Stage05_vending05_pos, Stage05_5, Obj_Pos - 1, Stage05_vending[4]));
+                    StartCoroutine(OBJPos(12, Stage05_OBJ, Stage05_vending05_pos, Stage05_5_Change, Obj_Pos - 1, Stage05_vending[4]));
                     gamemanager.Gold_up(-MultiPlayMenuManager.instantiate.mProgress.data.Stage5_OBJ_Install_Gold[CopyInt]);
                     GoldUpStart();
                 }
