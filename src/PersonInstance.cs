@@ -344,12 +344,12 @@ public partial class PersonInstance : MonoBehaviour {
 
 
     /// <summary>
-    /// Starts fever mode. This requires at least 5 jewels, or tutorial step 16 or later, and spends
+    /// Starts fever mode. This requires at least 5 jewels, or the tutorial's fever step 16, and spends
     /// 5 jewels. When neither condition holds, nothing happens.
     /// </summary>
     public void FiverInstance()
     {
-        if (MultiPlayMenuManager.instantiate.mProgress.data.Jewelry >= 5 || GameManager.Dutorial_Run >= 16)
+        if (MultiPlayMenuManager.instantiate.mProgress.data.Jewelry >= 5 || GameManager.Dutorial_Run == 16)
         {
             FiverMode = true;
             vending.Hide_VendingPos_OBJ();
