@@ -46,25 +46,33 @@ public static partial class Scene
 			objects[type] = (MonoBehaviour)go.AddComponent(type);
 		}
 		foreach (MonoBehaviour behaviour in objects.Values) Wire(behaviour);
-		foreach (KeyValuePair<string, string> entry in Tags) TagPrefab(entry.Key, entry.Value);
+		foreach (KeyValuePair<string, string> entry in Tags) TagPrefab(entry.Key, entry.Value, true);
+		foreach (KeyValuePair<string, string> entry in SceneTags) TagPrefab(entry.Key, entry.Value, false);
+		foreach (string key in Hidden) ((GameObject)Field(key)).SetActive(false);
 		foreach (GameObject page in Get<GameManager>().Collection_Option) page.AddComponent<UISprite>().alpha = 0; // the collection's land pages: sprites, hidden until one is faded in (GameManager_1.cs:824)
 	}
 
-	// A prefab (an asset copied into the scene) whose copies, or the child at the path under them,
-	// carry the tag; those that are tapped carry a collider.
-	static void TagPrefab(string key, string tag)
+	// A prefab (an asset copied into the scene) or a scene object whose copies, or the child at the
+	// path under them, carry the tag; those that are tapped carry a collider.
+	static void TagPrefab(string key, string tag, bool prefab)
 	{
 		string[] parts = key.Split('/', 2);
-		string[] names = parts[0].Split('.');
-		MonoBehaviour behaviour = objects.Values.First(b => b.GetType().Name == names[0]);
-		object value = behaviour.GetType().GetField(names[1]).GetValue(behaviour);
-		foreach (GameObject prefab in value as GameObject[] ?? new[] { (GameObject)value })
+		object value = Field(parts[0]);
+		foreach (GameObject go in value as GameObject[] ?? new[] { (GameObject)value })
 		{
-			PlayerLoop.KeepOutOfScene(prefab);
-			GameObject tagged = parts.Length > 1 ? prefab.transform.Find(parts[1]).gameObject : prefab;
+			if (prefab) PlayerLoop.KeepOutOfScene(go);
+			GameObject tagged = parts.Length > 1 ? go.transform.Find(parts[1]).gameObject : go;
 			tagged.tag = tag;
 			if (tag == "Balloon" || tag == "Shit") tagged.AddComponent<BoxCollider2D>();
 		}
+	}
+
+	// The value of a behaviour's field ("Class.Field").
+	static object Field(string key)
+	{
+		string[] names = key.Split('.');
+		MonoBehaviour behaviour = objects.Values.First(b => b.GetType().Name == names[0]);
+		return behaviour.GetType().GetField(names[1]).GetValue(behaviour);
 	}
 
 	/// <summary>Awake and Start, then OnApplicationFocus(true) as the app starts.</summary>

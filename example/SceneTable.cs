@@ -105,5 +105,19 @@ static partial class Scene
 		{ "PersonInstance.Alien2", "Alien" }, // same, no collider
 		{ "GameManager.NotUse", "Collection_Icon" }, // lock copies (GameManager.6.cs:26, GameManager.4.cs:104) removed by tag in Collection_Off (GameManager_1.cs:786), no collider
 		{ "GameManager.Info", "Collection_Icon" }, // found-badge copies (GameManager.4.cs:88) made on every Collection_On, removed the same way, no collider
+		{ "GameManager.Shit", "Shit" }, // the tutorial dog's mess (GameManager.8.cs:441), swept by a tap to move step 15 on: needs BoxCollider2D
+	};
+
+	// Scene objects (not prefabs) whose child at the path carries the tag ("Class.Field/path" -> tag).
+	static readonly Dictionary<string, string> SceneTags = new Dictionary<string, string>
+	{
+		{ "GameManager.Balloon_Child/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // the tutorial's balloon (GameManager.8.cs:409), popped by a tap to move step 14 on; the child survives the pop (429-431)
+	};
+
+	// Scene objects that start hidden until the code shows them ("Class.Field").
+	static readonly string[] Hidden =
+	{
+		"GameManager.Balloon_Child", // shown by the tutorial at step 14 (GameManager.8.cs:409)
+		"GameManager.Attack_Person", // shown by the tutorial at step 15 (GameManager.8.cs:432)
 	};
 }
