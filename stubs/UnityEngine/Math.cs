@@ -74,7 +74,7 @@ namespace UnityEngine
 		static readonly System.Random rng = new System.Random();
 		// Includes max.
 		public static float Range(float min, float max) { return min + (float)rng.NextDouble() * (max - min); }
-		// Excludes max (min when the range is empty).
-		public static int Range(int min, int max) { return max <= min ? min : rng.Next(min, max); }
+		// Excludes max; a range given backwards is swapped, an empty one answers min.
+		public static int Range(int min, int max) { return max == min ? min : rng.Next(Math.Min(min, max), Math.Max(min, max)); }
 	}
 }
