@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using UnityEngine;
 
 public static partial class Scene
@@ -48,7 +49,18 @@ public static partial class Scene
 		foreach (MonoBehaviour behaviour in objects.Values) Wire(behaviour);
 		foreach (KeyValuePair<string, string> entry in Tags) TagPrefab(entry.Key, entry.Value, true);
 		foreach (KeyValuePair<string, string> entry in SceneTags) TagPrefab(entry.Key, entry.Value, false);
-		foreach (string key in Hidden) ((GameObject)Field(key)).SetActive(false);
+		foreach (string name in Scenery)
+		{
+			TagPrefab("LevelManager." + name, "Destroy", true);
+			if (name.Contains("Tree") || name.Contains("Fence")) TagPrefab("LevelManager." + name + "/Sprite", name.Contains("Tree") ? "Tree" : "Fence", true);
+		}
+		foreach (string key in Hidden) Object(key).SetActive(false);
+		foreach (KeyValuePair<string, string> entry in SameObjects)
+		{
+			string[] field = entry.Key.Split('[', ']');
+			((GameObject[])Field(field[0]))[int.Parse(field[1])] = Object(entry.Value);
+		}
+		NameGoodsSpots();
 		foreach (GameObject page in Get<GameManager>().Collection_Option) page.AddComponent<UISprite>().alpha = 0; // the collection's land pages: sprites, hidden until one is faded in (GameManager_1.cs:824)
 	}
 
@@ -65,6 +77,38 @@ public static partial class Scene
 			tagged.tag = tag;
 			if (tag == "Balloon" || tag == "Shit") tagged.AddComponent<BoxCollider2D>();
 		}
+	}
+
+	// ObjManager's goods spots (StageNN_V, Hidden_V and their _Change markers) are named as
+	// OBJComplete reads them: stage digit (7 for the hidden stands), stand digit, spot number, so
+	// Stage01_2[1] is "122" (ObjManager.8.cs:19-36); they send OBJComplete and start hidden until
+	// OBJ_Empty_Check shows them (ObjManager.7.cs:672-700).
+	static void NameGoodsSpots()
+	{
+		ObjManager objManager = Get<ObjManager>();
+		foreach (FieldInfo f in typeof(ObjManager).GetFields())
+		{
+			Match match = Regex.Match(f.Name, @"^(?:Stage0(\d)|Hidden)_(\d)(_Change)?$");
+			if (!match.Success) continue;
+			GameObject[] spots = (GameObject[])f.GetValue(objManager);
+			for (int i = 0; i < spots.Length; i++)
+			{
+				spots[i].name = (match.Groups[1].Success ? match.Groups[1].Value : "7") + match.Groups[2].Value + (i + 1);
+				spots[i].SetActive(false);
+				UIButtonMessage message = spots[i].GetComponent<UIButtonMessage>();
+				message.target = objManager.gameObject;
+				message.functionName = "OBJComplete";
+			}
+		}
+	}
+
+	// A scene object: "Class.Field", "Class.Field[index]", either with a child's "/path".
+	static GameObject Object(string key)
+	{
+		string[] parts = key.Split('/', 2);
+		string[] field = parts[0].Split('[', ']');
+		GameObject go = field.Length > 1 ? ((GameObject[])Field(field[0]))[int.Parse(field[1])] : (GameObject)Field(field[0]);
+		return parts.Length > 1 ? go.transform.Find(parts[1]).gameObject : go;
 	}
 
 	// The value of a behaviour's field ("Class.Field").
@@ -184,15 +228,34 @@ public static partial class Scene
 		return true;
 	}
 
-	// A tap on a UI button: the message to the scene object, with the button's GameObject.
+	// A tap on a UI button: the message to the scene object, with the button's GameObject (the first
+	// active one of that name that sends no other message), or its Collider2D or Collider where the
+	// method takes one, as on a contact. A hidden or switched-off button takes no tap.
 	public static void Tap(string objectName, string method, string button = null)
 	{
 		GameObject target = objects.Values.First(b => b.name == objectName).gameObject;
-		GameObject buttonObject = null;
+		object argument = null;
 		if (button != null)
-			buttonObject = GameObject.all.Where(g => g.name == button).OrderByDescending(g => g.activeInHierarchy).FirstOrDefault() ?? new GameObject(button);
-		if (buttonObject != null && buttonObject.components.OfType<UIButton>().Any(b => !b.isEnabled)) return; // a disabled button takes no tap
-		try { target.SendMessage(method, buttonObject); }
+		{
+			GameObject buttonObject = GameObject.all
+				.Where(g => g.name == button && g.components.OfType<UIButtonMessage>().All(m => string.IsNullOrEmpty(m.functionName) || m.functionName == method))
+				.OrderByDescending(g => g.activeInHierarchy).FirstOrDefault();
+			if (buttonObject == null)
+			{
+				// A button the scene lacks is made as one that sends this message.
+				buttonObject = new GameObject(button);
+				UIButtonMessage message = buttonObject.AddComponent<UIButtonMessage>();
+				message.target = target;
+				message.functionName = method;
+			}
+			if (!buttonObject.activeInHierarchy || buttonObject.components.OfType<Behaviour>().Any(b => (b is Collider || b is Collider2D || b is UIButtonMessage) && !b.enabled)
+				|| buttonObject.components.OfType<UIButton>().Any(b => !b.isEnabled)) return;
+			argument = buttonObject;
+			Type parameter = target.components.OfType<MonoBehaviour>().Select(b => PlayerLoop.FindMethod(b.GetType(), method, true)).FirstOrDefault(m => m != null)?.GetParameters()[0].ParameterType;
+			if (parameter != null && typeof(Component).IsAssignableFrom(parameter))
+				argument = buttonObject.components.FirstOrDefault(parameter.IsInstanceOfType) ?? buttonObject.AddComponent(parameter);
+		}
+		try { target.SendMessage(method, argument); }
 		catch (TargetInvocationException e) { PlayerLoop.Report(e); }
 	}
 

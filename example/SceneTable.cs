@@ -114,10 +114,54 @@ static partial class Scene
 		{ "GameManager.Balloon_Child/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // the tutorial's balloon (GameManager.8.cs:409), popped by a tap to move step 14 on; the child survives the pop (429-431)
 	};
 
-	// Scene objects that start hidden until the code shows them ("Class.Field").
+	// Scene objects, or children of prefabs, that start hidden until the code shows them ("Class.Field[/path]").
 	static readonly string[] Hidden =
 	{
 		"GameManager.Balloon_Child", // shown by the tutorial at step 14 (GameManager.8.cs:409)
 		"GameManager.Attack_Person", // shown by the tutorial at step 15 (GameManager.8.cs:432)
+		"PersonInstance.ChildManPerfab/PersonChildArm1/BalloonLine", // shown for one child in five, every child in fever (PersonInstance.3.cs:303-312)
+		"PersonInstance.ChildManPerfab/PersonChildArm1/BalloonLine/Balloon", // shown only on the park (PersonInstance.3.cs:314-319)
+		"PersonInstance.ChildWomanPerfab/PersonChildArm1/BalloonLine", // same
+		"PersonInstance.ChildWomanPerfab/PersonChildArm1/BalloonLine/Balloon", // same
 	};
+
+	// Fields that hold an object another field holds ("Class.Field[index]" -> "Class.Field[index]/path").
+	static readonly Dictionary<string, string> SameObjects = new Dictionary<string, string>
+	{
+		// Quest 2 (own lands) counts a tier reached when its lock is hidden (GameManager.2.cs:151);
+		// lands open subway, city, world, beach, space (LevelManager.2.cs) and LandButton[i]/Won hides
+		// once land i is bought (LevelManager.cs:540-543).
+		{ "GameManager.Quest2_LockOBJ[0]", "LevelManager.LandButton[3]/Won" },
+		{ "GameManager.Quest2_LockOBJ[1]", "LevelManager.LandButton[1]/Won" },
+		{ "GameManager.Quest2_LockOBJ[2]", "LevelManager.LandButton[2]/Won" },
+		{ "GameManager.Quest2_LockOBJ[3]", "LevelManager.LandButton[4]/Won" },
+		{ "GameManager.Quest2_LockOBJ[4]", "LevelManager.LandButton[5]/Won" },
+	};
+
+	// LevelManager's scenery prefabs, copied onto a land by StageUpdate's builders and the level-ups.
+	// They carry "Destroy": StageOut fades them and destroys them once the next land is built
+	// (LevelManager.cs:670-675, 731-740). Those named for trees or fences hold their sprite tagged
+	// "Tree" or "Fence", which StageOut slides away meanwhile and Title tints by the time of day
+	// (LevelManager.cs:629-668, Title.cs:46-47).
+	static readonly string[] Scenery = (
+		"TreePrefab Tree2Prefab GrassPrefab FencePrefab Bench ButterFly1 ButterFly2 Flower1 Flower2 " +
+		"Flower3 Flower4 Park_Trash Park_Lamp SmallTree BicTree1 BicTree2 Bilding1 Bilding2 Bilding3 " +
+		"Bilding4 Bilding5 Bilding6 Bilding7 Bilding8 Bilding9 Bilding10 Bilding11 Bilding12 Bilding13 " +
+		"Bilding14 Bilding15 BusStop BusStopPanel TexiStop TexiStopPanel FirePlug Lamp Cart TrafficLight " +
+		"Trash ClockPanell CokePanell Escalator SubwayBoard TenPanell TrainBoard SubWay1 Sub_Bench " +
+		"Sub_Clock Sub_Lamp Sub_Flower1 Sub_Flower2 Sub_Elevator Sub_Exit Sub_Poster Sub_Stop Sub_Tiket " +
+		"Sub_Tiket2 Sub_TiketBoard Sub_WC Sub_Trash Australlia Cactus Britge Wind Waterfull FreeWoman " +
+		"ChineseRoard Piramid EpelTower India Pisa JapanTower KoreaHouse Everest Camel Land_Light " +
+		"Land_Bench Land_Trash Land_Moai Land_Grice Beach_Boat Beach_Clam Beach_Crap Beach_Fire " +
+		"Beach_House Beach_LightHouse Beach_Parasol1 Beach_Parasol2 Beach_Parasol3 Beach_Bench1 " +
+		"Beach_Bench2 Beach_Bench3 Beach_Bench4 Beach_SandCattle Beach_SandPlay Beach_Sliper " +
+		"Beach_StarFish Beach_Surf1 Beach_Surf2 Beach_Tent Beach_ParasolTowel Beach_Tree1 Beach_Tree2 " +
+		"Beach_Tree1_1 Beach_Tree2_1 Beach_SmallTree1 Beach_SmallTree2 Beach_Seagull Hamuc Vending_Surf " +
+		"Vending_Tube Space_Earse Space_FireMountian Space_Machine1 Space_Machine2 Space_Mars Space_Moon " +
+		"Space_Mountain1 Space_Mountain2 Space_Mountain3 Space_Mountain4 Space_Mountain5 Space_Mountain6 " +
+		"Space_Mountain7 Space_Mountain8 Space_Mountain9 Space_Mountain10 Space_Robot1 Space_Robot2 " +
+		"Space_Robot3 Space_Roket Space_Satellite Space_Saturn Space_Scope Space_Scope2 Space_Sun " +
+		"Space_Tower1 Space_Tower2 Space_Tower3 Space_Tower4 Space_Tower5 Space_Tower6 Space_Turet " +
+		"Space_Venus "
+	).Split(' ', System.StringSplitOptions.RemoveEmptyEntries);
 }

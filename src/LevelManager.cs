@@ -559,6 +559,8 @@ public partial class LevelManager : MonoBehaviour
                 }
             }
         }
+        // The Won marks are quest 2's locks, so the quest labels are redrawn after them.
+        gamemanager.Quest_Check();
     }
 
     /// <summary>

@@ -39,8 +39,9 @@ public class GoodsTests : GameTest
 		Run("ObjManager OBJSelectClick 123", "ObjManager OBJComplete 122", "wait 2");
 		Assert.Equal(120, Data.Gold, 3);
 		// Good 4 costs 267 gold: no spot shows.
-		Run("ObjManager OBJSelectClick 124");
+		Run("ObjManager OBJSelectClick 124", "ObjManager OBJComplete 123");
 		Assert.All(Goods.Stage01_2, spot => Assert.False(spot.activeSelf));
+		Assert.Equal(120, Data.Gold, 3);
 		// Gem good 13 costs 20 gems: the free spots show, and placing it takes gems, not gold.
 		Run("ObjManager OBJSelectClick 1213");
 		Assert.Equal(new[] { true, false, true, true }, Goods.Stage01_2.Select(spot => spot.activeSelf));

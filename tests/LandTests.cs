@@ -62,6 +62,21 @@ public class LandTests : GameTest
 	}
 
 	[Fact]
+	public void GoingAwayAndBackLeavesOneSetOfTheParksScenery()
+	{
+		SaveGame(d => { d.dutorial_Play = true; d.Stage_Open[3] = true; d.Stage_Get[3] = true; d.StageLevel[0] = 30; });
+		Start(3);
+		GameObject park = Scene.Get<LevelManager>().ParkLand;
+		string[] scenery = park.transform.children.Select(t => t.gameObject.name).OrderBy(n => n).ToArray();
+		Assert.Equal(2, Children(park, "TreePrefab"));
+		Run("GameManager StageSelect_4", "wait 20");
+		Assert.Empty(park.transform.children);
+		Run("GameManager StageSelect_1", "wait 20");
+		Assert.Equal(scenery, park.transform.children.Select(t => t.gameObject.name).OrderBy(n => n).ToArray());
+		NoErrors();
+	}
+
+	[Fact]
 	public void GoingToSpaceMakesShootingStars()
 	{
 		SaveGame(d => { d.dutorial_Play = true; d.Stage_Open[5] = true; d.Stage_Get[5] = true; });

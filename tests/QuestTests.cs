@@ -21,6 +21,21 @@ public class QuestTests : GameTest
 	}
 
 	[Fact]
+	public void BuyingTheFirstLandReachesTheLandQuestAndItsClaimPays()
+	{
+		SaveGame(d => { d.dutorial_Play = true; d.Gold = 20000; d.Jewelry = 100; d.Stage_Open[3] = true; });
+		Start(2);
+		Assert.Contains("GameManager/Quest_Info1: 0/1", Screen("Quest_Info1"));
+		Run("LevelManager Stage_02Get", "wait 3");
+		Assert.Contains("GameManager/Quest_Info1: 1/1", Screen("Quest_Info1"));
+		Run("GameManager RewardButton2_Click Quest_Clear_Button1", "wait 3", "quit");
+		Assert.Equal(120, Stored().Jewelry);
+		Assert.True(Stored().Quest02_Clear[0]);
+		Assert.Equal(new[] { Ids.achievement_ReatEstateTycoon1 }, Social.Unlocked);
+		NoErrors();
+	}
+
+	[Fact]
 	public void AnUnreachedTierPaysNothing()
 	{
 		SaveGame(d => { d.dutorial_Play = true; d.Gold = 500; d.Jewelry = 100; });

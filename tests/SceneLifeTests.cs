@@ -38,9 +38,8 @@ public class SceneLifeTests : GameTest
 		Assert.Equal(20, GameObject.FindGameObjectsWithTag("Person").Length);
 
 		// One walks into the UFO's beam: it is taken, an alien comes down, and the place fills again.
-		GameObject person = GameObject.FindGameObjectsWithTag("Person").First();
-		Scene.Get<Change>().SendMessage("OnTriggerEnter2D", person.AddComponent<BoxCollider2D>());
-		Run("wait 1.5");
+		GameObject person = GameObject.all.First(g => g.name == "PersonManPrefab" && g.activeInHierarchy);
+		Run("Change OnTriggerEnter2D PersonManPrefab", "wait 1.5");
 		Assert.True(person == null);
 		Assert.Single(GameObject.FindGameObjectsWithTag("Alien"));
 		Run("wait 6");
@@ -54,15 +53,12 @@ public class SceneLifeTests : GameTest
 		SaveGame(d => { d.dutorial_Play = true; d.GEndStage = 4; });
 		Start(5);
 		Animator gate = Scene.Get<Subway_Enter>().Enter.GetComponent<Animator>();
-		Collider2D person = GameObject.FindGameObjectsWithTag("Person").First().AddComponent<BoxCollider2D>();
-		Scene.Get<Subway_Enter>().SendMessage("OnTriggerEnter2D", person);
+		Run("Subway_Enter OnTriggerEnter2D PersonWomanPrefab");
 		Assert.True(gate.bools["Open"]);
-		Scene.Get<Subway_Enter>().SendMessage("OnTriggerExit2D", person);
+		Run("Subway_Enter OnTriggerExit2D PersonWomanPrefab");
 		Assert.False(gate.bools["Open"]);
 
-		Run("GameManager StageSelect_1", "wait 10");
-		person = GameObject.FindGameObjectsWithTag("Person").First().AddComponent<BoxCollider2D>();
-		Scene.Get<Subway_Enter>().SendMessage("OnTriggerEnter2D", person);
+		Run("GameManager StageSelect_1", "wait 10", "Subway_Enter OnTriggerEnter2D PersonWomanPrefab");
 		Assert.False(gate.bools["Open"]);
 		NoErrors();
 	}

@@ -19,9 +19,13 @@ public class TapTests : GameTest
 		Assert.Equal(0, Data.Gold);
 		Assert.Equal(12, Data.Jewelry);
 
-		Run("touch Balloon", "wait 3");
+		// Only some children carry a balloon; in fever every child does.
+		Run("wait 60");
+		GameObject[] children = GameObject.all.Where(g => g.name.StartsWith("Child") && g.activeInHierarchy).ToArray();
+		Assert.True(children.Count(c => c.transform.Find("PersonChildArm1/BalloonLine").gameObject.activeSelf) < children.Length);
+		Run("PersonInstance FiverInstance FiverButton", "wait 1", "touch Balloon", "wait 3");
 		Assert.Equal(1, Data.Balloon_Touch);
-		Assert.True(Data.Gold > 0 || Data.Jewelry == 13);
+		Assert.True(Data.Gold > 0 || Data.Jewelry == 8);
 		Assert.Contains("Vending/Ballon_Touch_Label0: 19", Screen("Ballon_Touch_Label0"));
 		Run("quit");
 		Assert.Equal(1, Stored().Balloon_Touch);
@@ -61,7 +65,7 @@ public class TapTests : GameTest
 		Start(10.5f);
 		Assert.Equal(20, Data.Gold, 3);
 
-		Run("PersonInstance FiverInstance");
+		Run("PersonInstance FiverInstance FiverButton");
 		Assert.Equal(7, Data.Jewelry);
 		Assert.Equal(0.1f, ObjManager.FiverTime);
 		Assert.True(GameObject.FindGameObjectsWithTag("Balloon").Length >= 20);
@@ -71,7 +75,8 @@ public class TapTests : GameTest
 		Run("wait 5");
 		Assert.Equal(1f, ObjManager.FiverTime);
 		Assert.False(PersonInstance.FiverMode);
-		Run("quit");
+		// The fever button's collider stays off until the refill ends (PersonInstance.cs:495).
+		Run("PersonInstance FiverInstance FiverButton", "quit");
 		Assert.Equal(1, Stored().Fiver_Count);
 		Assert.Equal(7, Stored().Jewelry);
 		NoErrors();
@@ -84,7 +89,7 @@ public class TapTests : GameTest
 		Start(5);
 		// The tutorial ends at step 18 and leaves it there for the rest of the session.
 		GameManager.Dutorial_Run = 18;
-		Run("PersonInstance FiverInstance", "wait 1");
+		Run("PersonInstance FiverInstance FiverButton", "wait 1");
 		Assert.Equal(3, Data.Jewelry);
 		Assert.Equal(0, Data.Fiver_Count);
 		Assert.Equal(1f, ObjManager.FiverTime);
