@@ -61,6 +61,7 @@ public static partial class Scene
 			((GameObject[])Field(field[0]))[int.Parse(field[1])] = Object(entry.Value);
 		}
 		NameGoodsSpots();
+		NameStandButtons();
 		foreach (GameObject page in Get<GameManager>().Collection_Option) page.AddComponent<UISprite>().alpha = 0; // the collection's land pages: sprites, hidden until one is faded in (GameManager_1.cs:824)
 	}
 
@@ -95,11 +96,37 @@ public static partial class Scene
 			{
 				spots[i].name = (match.Groups[1].Success ? match.Groups[1].Value : "7") + match.Groups[2].Value + (i + 1);
 				spots[i].SetActive(false);
-				UIButtonMessage message = spots[i].GetComponent<UIButtonMessage>();
-				message.target = objManager.gameObject;
-				message.functionName = "OBJComplete";
+				SendOnClick(spots[i], objManager.gameObject, "OBJComplete");
 			}
 		}
+	}
+
+	// Vending's stand buttons (Vending1_Message_Parent ... Vending6_, Hidden_Message_Parent, whose
+	// UIButtonMessage the code switches off while a zoom is open, Vending.5.cs:589) are named with
+	// the stand ids ZoomButtonClick reads (10-14 ... 60-66, 100-106 for the hidden stands), send it,
+	// and are tagged "Vending" as ColliderStay looks for.
+	static void NameStandButtons()
+	{
+		Vending vending = Get<Vending>();
+		foreach (FieldInfo f in typeof(Vending).GetFields())
+		{
+			Match match = Regex.Match(f.Name, @"^(?:Vending(\d)|Hidden)_Message_Parent$");
+			if (!match.Success) continue;
+			GameObject[] buttons = (GameObject[])f.GetValue(vending);
+			for (int i = 0; i < buttons.Length; i++)
+			{
+				buttons[i].name = (match.Groups[1].Success ? match.Groups[1].Value : "10") + i;
+				buttons[i].tag = "Vending";
+				SendOnClick(buttons[i], vending.gameObject, "ZoomButtonClick");
+			}
+		}
+	}
+
+	static void SendOnClick(GameObject button, GameObject target, string method)
+	{
+		UIButtonMessage message = button.GetComponent<UIButtonMessage>();
+		message.target = target;
+		message.functionName = method;
 	}
 
 	// A scene object: "Class.Field", "Class.Field[index]", either with a child's "/path".
@@ -229,31 +256,29 @@ public static partial class Scene
 	}
 
 	// A tap on a UI button: the message to the scene object, with the button's GameObject (the first
-	// active one of that name that sends no other message), or its Collider2D or Collider where the
-	// method takes one, as on a contact. A hidden or switched-off button takes no tap.
+	// active one of that name that sends no other message). A hidden or switched-off button takes no
+	// tap. Where the method takes a Collider2D or Collider, a contact: that component of the first
+	// active object of that name.
 	public static void Tap(string objectName, string method, string button = null)
 	{
 		GameObject target = objects.Values.First(b => b.name == objectName).gameObject;
 		object argument = null;
 		if (button != null)
 		{
+			Type parameter = target.components.OfType<MonoBehaviour>().Select(b => PlayerLoop.FindMethod(b.GetType(), method, true)).FirstOrDefault(m => m != null)?.GetParameters()[0].ParameterType;
+			bool contact = parameter != null && typeof(Component).IsAssignableFrom(parameter);
 			GameObject buttonObject = GameObject.all
-				.Where(g => g.name == button && g.components.OfType<UIButtonMessage>().All(m => string.IsNullOrEmpty(m.functionName) || m.functionName == method))
+				.Where(g => g.name == button && (contact || g.components.OfType<UIButtonMessage>().All(m => string.IsNullOrEmpty(m.functionName) || m.functionName == method)))
 				.OrderByDescending(g => g.activeInHierarchy).FirstOrDefault();
 			if (buttonObject == null)
 			{
 				// A button the scene lacks is made as one that sends this message.
 				buttonObject = new GameObject(button);
-				UIButtonMessage message = buttonObject.AddComponent<UIButtonMessage>();
-				message.target = target;
-				message.functionName = method;
+				SendOnClick(buttonObject, target, method);
 			}
-			if (!buttonObject.activeInHierarchy || buttonObject.components.OfType<Behaviour>().Any(b => (b is Collider || b is Collider2D || b is UIButtonMessage) && !b.enabled)
-				|| buttonObject.components.OfType<UIButton>().Any(b => !b.isEnabled)) return;
-			argument = buttonObject;
-			Type parameter = target.components.OfType<MonoBehaviour>().Select(b => PlayerLoop.FindMethod(b.GetType(), method, true)).FirstOrDefault(m => m != null)?.GetParameters()[0].ParameterType;
-			if (parameter != null && typeof(Component).IsAssignableFrom(parameter))
-				argument = buttonObject.components.FirstOrDefault(parameter.IsInstanceOfType) ?? buttonObject.AddComponent(parameter);
+			if (!buttonObject.activeInHierarchy || !contact && (buttonObject.components.OfType<Behaviour>().Any(b => (b is Collider || b is Collider2D || b is UIButtonMessage) && !b.enabled)
+				|| buttonObject.components.OfType<UIButton>().Any(b => !b.isEnabled))) return;
+			argument = contact ? buttonObject.components.FirstOrDefault(parameter.IsInstanceOfType) ?? buttonObject.AddComponent(parameter) : buttonObject;
 		}
 		try { target.SendMessage(method, argument); }
 		catch (TargetInvocationException e) { PlayerLoop.Report(e); }

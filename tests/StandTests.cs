@@ -85,4 +85,38 @@ public class StandTests : GameTest
 		Assert.DoesNotContain("m_grid/VendingIcon34/", list);
 		NoErrors();
 	}
+
+	// Park stands 10 and 11 placed, at levels 3 and 7.
+	static void StartWithTwoStands()
+	{
+		SaveGame(d =>
+		{
+			d.dutorial_Play = true; d.Stage1_VendingPos[0] = 0; d.Stage1_VendingPos[1] = 1;
+			d.Stage1_VendingLevels[0] = 3; d.Stage1_VendingLevels[1] = 7;
+		});
+		Start();
+	}
+
+	[Fact]
+	public void WhileAStandIsZoomedAnotherStandsTapIsRefused()
+	{
+		StartWithTwoStands();
+		Run("Vending ZoomButtonClick 10", "wait 2", "Vending ZoomButtonClick 11", "wait 2");
+		Assert.Contains("Vending/VendingLevel: 3", Screen("VendingLevel"));
+		Run("Vending Zoom_Exit", "wait 3", "Vending ZoomButtonClick 11", "wait 2");
+		Assert.Contains("Vending/VendingLevel: 7", Screen("VendingLevel"));
+		NoErrors();
+	}
+
+	[Fact]
+	public void AStandsButtonUnderColliderStayTakesNoTapUntilTheContactEnds()
+	{
+		StartWithTwoStands();
+		Run("ColliderStay OnTriggerEnter 10", "Vending ZoomButtonClick 10", "wait 2");
+		Assert.False(GameManager.VendingZoomOn);
+		Run("ColliderStay OnTriggerExit 10", "Vending ZoomButtonClick 10", "wait 2");
+		Assert.True(GameManager.VendingZoomOn);
+		Assert.Contains("Vending/VendingLevel: 3", Screen("VendingLevel"));
+		NoErrors();
+	}
 }
