@@ -715,9 +715,17 @@ public partial class GameManager : MonoBehaviour {
 	#endregion
 
 	#region
-	void FixedUpdate () {
+	private bool mouseDownPending;
+
+	void LateUpdate () {
 		if (Input.GetMouseButtonDown(0))
+			mouseDownPending = true;
+	}
+
+	void FixedUpdate () {
+		if (mouseDownPending)
 		{
+			mouseDownPending = false;
 			
 			CastRay();
 			

@@ -114,7 +114,7 @@ namespace UnityEngine
 
 	/// <summary>
 	/// The engine's part that the host drives: Awake and Start once, then each fixed frame of game
-	/// time FixedUpdate, Update, coroutines and tweens. Input is set by the host for one frame.
+	/// time FixedUpdate, Update, coroutines, LateUpdate and tweens. Input is set by the host for one frame.
 	/// </summary>
 	public static class PlayerLoop
 	{
@@ -205,6 +205,7 @@ namespace UnityEngine
 			foreach (MonoBehaviour mb in behaviours.ToArray()) if (mb.started && Live(mb)) Call(mb, "Update");
 			foreach (Coroutine co in coroutines.ToArray()) co.Step();
 			coroutines.RemoveAll(co => co.done);
+			foreach (MonoBehaviour mb in behaviours.ToArray()) if (mb.started && Live(mb)) Call(mb, "LateUpdate");
 			foreach (Func<float, bool> tween in tweens.ToArray())
 			{
 				bool finished;
