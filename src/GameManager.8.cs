@@ -203,6 +203,7 @@ public partial class GameManager : MonoBehaviour
 
     public void RestartGold_Button()
     {
+        reward_IMG.transform.Find("Button").GetComponent<UIButtonMessage>().enabled = false;
         StartCoroutine(RestartGold_up());
         soundmanager.Button_Click_();
     }

@@ -58,7 +58,8 @@ public class ExitTests : GameTest
 		Start(6);
 		// 60 minutes × 2 gold × 1.2 × 1.2 = 172.8
 		Assert.Contains("Restart_Reward_Prefab/Gold_Label: 173A", Screen("Gold_Label"));
-		Run("GameManager RestartGold_Button", "wait 3");
+		// A second tap while the popup fades pays nothing more.
+		Run("GameManager RestartGold_Button Button", "wait 0.2", "GameManager RestartGold_Button Button", "wait 3");
 		Assert.False(Shown("Restart_Reward_Prefab"));
 		Assert.Equal(1173, Data.Gold);
 		NoErrors();
