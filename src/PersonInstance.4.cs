@@ -603,6 +603,8 @@ public partial class PersonInstance : MonoBehaviour
             {
                  TopMust.GetComponent<UISprite>().color = Colors[12];
                 BottomMust.GetComponent<UISprite>().color = Colors[12];
+                TopMust.SetActive(true);
+                BottomMust.SetActive(true);
             }
 
         }
@@ -614,6 +616,8 @@ public partial class PersonInstance : MonoBehaviour
             {
                  TopMust.GetComponent<UISprite>().color = Colors[5];
                 BottomMust.GetComponent<UISprite>().color = Colors[5];
+                TopMust.SetActive(true);
+                BottomMust.SetActive(true);
             }
 
         }
@@ -800,6 +804,8 @@ public partial class PersonInstance : MonoBehaviour
             {
                 TopMust.GetComponent<UISprite>().color = Colors[12];
                 BottomMust.GetComponent<UISprite>().color = Colors[12];
+                TopMust.SetActive(true);
+                BottomMust.SetActive(true);
             }
 
         }
@@ -811,6 +817,8 @@ public partial class PersonInstance : MonoBehaviour
             {
                 TopMust.GetComponent<UISprite>().color = Colors[5];
                 BottomMust.GetComponent<UISprite>().color = Colors[5];
+                TopMust.SetActive(true);
+                BottomMust.SetActive(true);
             }
 
         }
@@ -925,8 +933,8 @@ public partial class PersonInstance : MonoBehaviour
 
         float Random1;
         // Range 0 to 0.4 gives four styles at about 25% each. TopMust is assigned from 0.2 up, and
-        // BottomMust only from 0.3 up. The coloring below tests 0.3, so it only touches both parts
-        // when both were assigned.
+        // BottomMust only from 0.3 up. The coloring below tests each bound, so it only touches a
+        // part that was assigned.
         Random1 = Random.Range(0f, 0.4f);
 
        
@@ -972,10 +980,15 @@ public partial class PersonInstance : MonoBehaviour
         {
             Hair.GetComponent<UISprite>().color = Colors[14];
 
-            if (Random1 >= 0.3f)
+            if (Random1 >= 0.2f)
             {
                  TopMust.GetComponent<UISprite>().color = Colors[14];
+                 TopMust.SetActive(true);
+            }
+            if (Random1 >= 0.3f)
+            {
                 BottomMust.GetComponent<UISprite>().color = Colors[14];
+                BottomMust.SetActive(true);
             }
 
         }
@@ -983,10 +996,15 @@ public partial class PersonInstance : MonoBehaviour
         {
             Hair.GetComponent<UISprite>().color = Colors[15];
 
-            if (Random1 >= 0.3f)
+            if (Random1 >= 0.2f)
             {
                  TopMust.GetComponent<UISprite>().color = Colors[15];
+                 TopMust.SetActive(true);
+            }
+            if (Random1 >= 0.3f)
+            {
                 BottomMust.GetComponent<UISprite>().color = Colors[15];
+                BottomMust.SetActive(true);
             }
 
         }
