@@ -105,9 +105,8 @@ public class Title : MonoBehaviour
         Clouds.GetComponent<Animator>().SetFloat("Scail", CloudScail);
         float CloudPosY = Random.Range(1f, 7f);
         Clouds.transform.position = new Vector3(-16.5f, CloudPosY, 0);
-        // Spawned clouds and birds are never destroyed here; they just finish their move off to
-        // the right.
-        Clouds.transform.DOMoveX(20f, 120f);
+        // Spawned clouds and birds are destroyed once they finish their move off to the right.
+        Clouds.transform.DOMoveX(20f, 120f).OnComplete(() => Destroy(Clouds));
         StartCoroutine(OBJ_Colors(Clouds));
         float Ctime = Random.Range(10f, 20f);
         yield return new WaitForSeconds(Ctime);
@@ -135,7 +134,7 @@ public class Title : MonoBehaviour
         Birds.transform.position = new Vector3(-16.5f, CloudPosY, 0);
         // The int overload gives a travel time of 80 to 109 seconds.
         int birdSpeed = Random.Range(80, 110);
-        Birds.transform.DOMoveX(20f, birdSpeed);
+        Birds.transform.DOMoveX(20f, birdSpeed).OnComplete(() => Destroy(Birds));
         StartCoroutine(OBJ_Colors(Birds));
         float Ctime = Random.Range(10f, 20f);
         yield return new WaitForSeconds(Ctime);

@@ -64,6 +64,18 @@ public class SceneLifeTests : GameTest
 	}
 
 	// The active objects right under that one.
+	[Fact]
+	public void ACloudIsGoneOnceItHasCrossedTheSky()
+	{
+		SaveGame(d => { d.dutorial_Play = true; d.GEndStage = 1; });
+		Start(2);
+		Title title = Scene.Get<Title>();
+		GameObject cloud = Under(title.uiroot).First(g => g.name == title.CloudPrefab.name);
+		Run("wait 125");
+		Assert.True(cloud == null);
+		NoErrors();
+	}
+
 	static GameObject[] Under(GameObject parent)
 	{
 		return GameObject.all.Where(g => g.transform.parent == parent.transform && g.activeInHierarchy).ToArray();
