@@ -570,7 +570,7 @@ public partial class GameManager : MonoBehaviour
 
 	/// <summary>
 	/// Spawns one water line and then restarts itself every 2 to 5 s while the stage is 3. Each
-	/// line tweens for 20 to 30 s, and this method never destroys the lines it creates.
+	/// line tweens for 20 to 30 s and is destroyed once its tween ends.
 	/// </summary>
 	IEnumerator Water()
 	{
@@ -583,7 +583,8 @@ public partial class GameManager : MonoBehaviour
 		float LineScailY = UnityEngine.Random.Range(0.5f, 1f);
 		CloudInstance.transform.localScale = new Vector3(LineScailX, LineScailY, 0f);
 		CloudInstance.transform.position = new Vector3(-16.5f, LineY, 0f);
-		CloudInstance.transform.DOMoveX(25, LineSpeed);
+		GameObject line = CloudInstance;
+		CloudInstance.transform.DOMoveX(25, LineSpeed).OnComplete(() => Destroy(line));
 		float Times = UnityEngine.Random.Range(2f, 5f);
 		yield return new WaitForSeconds(Times);
 
