@@ -185,7 +185,7 @@ public partial class GameManager : MonoBehaviour
                 // rounds to 9.
                 for (int i = 0; i < MultiPlayMenuManager.instantiate.mProgress.data.OBJGet; i++)
                 {
-                    RewardGolds *= 1.2000000476837158;
+                    RewardGolds *= 1.2f;
                 }
                 // The rounding happens after all the multiplications, so the fractions from each
                 // step add up first.
