@@ -24,7 +24,7 @@ public partial class GameManager : MonoBehaviour
 	public GameObject StarPrefab;
 	public GameObject MovingStar;
 	public GameObject WaterLine;
-	private GameObject CloudInstance;
+	private GameObject WaterLineInstance;
 	public GameObject uiroot;
 	public GameObject BeachLand;
 	GameObject Bubble;
@@ -574,17 +574,17 @@ public partial class GameManager : MonoBehaviour
 	/// </summary>
 	IEnumerator Water()
 	{
-		CloudInstance =  NGUITools.AddChild(uiroot, WaterLine);
+		WaterLineInstance =  NGUITools.AddChild(uiroot, WaterLine);
 		// Random.Range with float arguments also accepts a minimum larger than the maximum, so
 		// this gives a value between -7 and -4.
 		float LineY = UnityEngine.Random.Range(-4f, -7f);
 		float LineSpeed = UnityEngine.Random.Range(20f, 30f);
 		float LineScailX = UnityEngine.Random.Range(0.5f, 1f);
 		float LineScailY = UnityEngine.Random.Range(0.5f, 1f);
-		CloudInstance.transform.localScale = new Vector3(LineScailX, LineScailY, 0f);
-		CloudInstance.transform.position = new Vector3(-16.5f, LineY, 0f);
-		GameObject line = CloudInstance;
-		CloudInstance.transform.DOMoveX(25, LineSpeed).OnComplete(() => Destroy(line));
+		WaterLineInstance.transform.localScale = new Vector3(LineScailX, LineScailY, 0f);
+		WaterLineInstance.transform.position = new Vector3(-16.5f, LineY, 0f);
+		GameObject line = WaterLineInstance;
+		WaterLineInstance.transform.DOMoveX(25, LineSpeed).OnComplete(() => Destroy(line));
 		float Times = UnityEngine.Random.Range(2f, 5f);
 		yield return new WaitForSeconds(Times);
 

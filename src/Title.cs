@@ -130,8 +130,8 @@ public class Title : MonoBehaviour
         // Birds need GEndStage between 1 and 3, a narrower range than clouds.
         yield return new WaitUntil(() => MultiPlayMenuManager.instantiate.mProgress.data.GEndStage <= 3 && MultiPlayMenuManager.instantiate.mProgress.data.GEndStage >= 1);
         GameObject Birds = NGUITools.AddChild(uiroot, BirdPrefab);
-        float CloudPosY = Random.Range(1f, 4f);
-        Birds.transform.position = new Vector3(-16.5f, CloudPosY, 0);
+        float BirdPosY = Random.Range(1f, 4f);
+        Birds.transform.position = new Vector3(-16.5f, BirdPosY, 0);
         // The int overload gives a travel time of 80 to 109 seconds.
         int birdSpeed = Random.Range(80, 110);
         Birds.transform.DOMoveX(20f, birdSpeed).OnComplete(() => Destroy(Birds));
