@@ -15,9 +15,9 @@ static partial class Scene
 		{ "GameManager.Collection_Option", 6 }, // GameManager_1.cs:776 [5]
 		{ "GameManager.Choice_Vending", 42 }, // GameManager.4.cs:55 slot 41
 		{ "GameManager.Collection_OBJ_Menu", 42 }, // GameManager.5.cs:32 [tapped button's name]; parallel to Choice_Vending (one menu per stand)
-		{ "GameManager.Dutorial_Text", 23 }, // GameManager.8.cs:333 [22]
-		{ "GameManager.TutorialButton_Back", 8 }, // GameManager.8.cs:378 Tutorial_Effect(.., 7, ..) indexes button[7]
-		{ "GameManager.turorial_Boxcollider", 11 }, // GameManager.8.cs:373 [10]
+		{ "GameManager.Dutorial_Text", 23 }, // GameManager.8.cs:334 [22]
+		{ "GameManager.TutorialButton_Back", 8 }, // GameManager.8.cs:379 Tutorial_Effect(.., 7, ..) indexes button[7]
+		{ "GameManager.turorial_Boxcollider", 11 }, // GameManager.8.cs:374 [10]
 		{ "LanguageManager.Languages", 11 }, // LanguageManager.cs:154 loops i < 11
 		{ "LevelManager.LandButton", 6 }, // LevelManager.cs:486 loops i < 6
 		{ "LevelManager.Stage_Level", 6 }, // LevelManager.cs:284 loops i < 6
@@ -52,9 +52,9 @@ static partial class Scene
 		{ "SoundManager.BGM", 6 }, // GameManager.cs:236 BGM_(5)
 		{ "SoundManager.Fiver_OBJ", 5 }, // PersonInstance.cs:419 FiverOBJ(4)
 		{ "SoundManager.OBJ_Effect", 6 }, // SoundManager.cs:221 [5]
-		{ "Title.CityBack", 7 }, // Title.cs:434 [6]
-		{ "Title.LandBack", 6 }, // Title.cs:440 [5]
-		{ "Title.BeachBack", 11 }, // Title.cs:451 [10]
+		{ "Title.CityBack", 7 }, // Title.cs:433 [6]
+		{ "Title.LandBack", 6 }, // Title.cs:439 [5]
+		{ "Title.BeachBack", 11 }, // Title.cs:450 [10]
 		{ "Vending.Ballon_Touch_Label", 7 }, // Vending.12.cs:691 Balloon_Label(800, 6)
 		{ "Vending.Stage1_VendingPosObj", 5 }, // Vending.7.cs:409 [4]
 		{ "Vending.Stage2_VendingPosObj", 5 }, // Vending.7.cs:553 [4]
@@ -93,9 +93,9 @@ static partial class Scene
 	// Prefab / scene GameObject fields whose copies are tapped or looked up by tag, with the tag they carry and whether they need a BoxCollider2D ("Class.Field" -> tag). e.g. balloon prefabs "Balloon", poop prefabs "Shit", pedestrians "Person".
 	static readonly Dictionary<string, string> Tags = new Dictionary<string, string>
 	{
-		{ "PersonInstance.ChildManPerfab/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // child shown at PersonInstance.3.cs:319, tapped (GameManager.2.cs:743): needs BoxCollider2D
+		{ "PersonInstance.ChildManPerfab/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // child shown at PersonInstance.3.cs:319, tapped (GameManager.2.cs:751): needs BoxCollider2D
 		{ "PersonInstance.ChildWomanPerfab/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // same child, same tap: needs BoxCollider2D
-		{ "PersonInstance.person_Shit", "Shit" }, // every element; PersonInstance.2.cs:216 copies, tapped (GameManager.2.cs:757/762): needs BoxCollider2D
+		{ "PersonInstance.person_Shit", "Shit" }, // every element; PersonInstance.2.cs:216 copies, tapped (GameManager.2.cs:765/770): needs BoxCollider2D
 		{ "PersonInstance.Shit", "Shit" }, // PersonInstance.2.cs:191 dog mess copies, tapped the same way: needs BoxCollider2D
 		{ "PersonInstance.PersonManPrefab", "Person" }, // found by tag (LevelManager.cs:679, Vending.11.cs:228), no collider
 		{ "PersonInstance.PersonWomanPrefab", "Person" }, // same, no collider
@@ -105,20 +105,20 @@ static partial class Scene
 		{ "PersonInstance.Alien2", "Alien" }, // same, no collider
 		{ "GameManager.NotUse", "Collection_Icon" }, // lock copies (GameManager.6.cs:26, GameManager.4.cs:104) removed by tag in Collection_Off (GameManager_1.cs:786), no collider
 		{ "GameManager.Info", "Collection_Icon" }, // found-badge copies (GameManager.4.cs:88) made on every Collection_On, removed the same way, no collider
-		{ "GameManager.Shit", "Shit" }, // the tutorial dog's mess (GameManager.8.cs:441), swept by a tap to move step 15 on: needs BoxCollider2D
+		{ "GameManager.Shit", "Shit" }, // the tutorial dog's mess (GameManager.8.cs:442), swept by a tap to move step 15 on: needs BoxCollider2D
 	};
 
 	// Scene objects (not prefabs) whose child at the path carries the tag ("Class.Field/path" -> tag).
 	static readonly Dictionary<string, string> SceneTags = new Dictionary<string, string>
 	{
-		{ "GameManager.Balloon_Child/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // the tutorial's balloon (GameManager.8.cs:409), popped by a tap to move step 14 on; the child survives the pop (429-431)
+		{ "GameManager.Balloon_Child/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // the tutorial's balloon (GameManager.8.cs:410), popped by a tap to move step 14 on; the child survives the pop (429-431)
 	};
 
 	// Scene objects, or children of prefabs, that start hidden until the code shows them ("Class.Field[/path]").
 	static readonly string[] Hidden =
 	{
-		"GameManager.Balloon_Child", // shown by the tutorial at step 14 (GameManager.8.cs:409)
-		"GameManager.Attack_Person", // shown by the tutorial at step 15 (GameManager.8.cs:432)
+		"GameManager.Balloon_Child", // shown by the tutorial at step 14 (GameManager.8.cs:410)
+		"GameManager.Attack_Person", // shown by the tutorial at step 15 (GameManager.8.cs:433)
 		"PersonInstance.ChildManPerfab/PersonChildArm1/BalloonLine", // shown for one child in five, every child in fever (PersonInstance.3.cs:303-312)
 		"PersonInstance.ChildManPerfab/PersonChildArm1/BalloonLine/Balloon", // shown only on the park (PersonInstance.3.cs:314-319)
 		"PersonInstance.ChildWomanPerfab/PersonChildArm1/BalloonLine", // same
