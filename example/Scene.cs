@@ -102,7 +102,7 @@ public static partial class Scene
 	}
 
 	// Vending's stand buttons (Vending1_Message_Parent ... Vending6_, Hidden_Message_Parent, whose
-	// UIButtonMessage the code switches off while a zoom is open, Vending.5.cs:589) are named with
+	// UIButtonMessage the code switches off while a zoom is open, Vending.ZoomView.cs:589) are named with
 	// the stand ids ZoomButtonClick reads (10-14 ... 60-66, 100-106 for the hidden stands), send it,
 	// and are tagged "Vending" as ColliderStay looks for.
 	static void NameStandButtons()

@@ -55,24 +55,24 @@ static partial class Scene
 		{ "Title.CityBack", 7 }, // Title.cs:433 [6]
 		{ "Title.LandBack", 6 }, // Title.cs:439 [5]
 		{ "Title.BeachBack", 11 }, // Title.cs:450 [10]
-		{ "Vending.Ballon_Touch_Label", 7 }, // Vending.12.cs:691 Balloon_Label(800, 6)
-		{ "Vending.Stage1_VendingPosObj", 5 }, // Vending.7.cs:409 [4]
-		{ "Vending.Stage2_VendingPosObj", 5 }, // Vending.7.cs:553 [4]
-		{ "Vending.Stage3_VendingPosObj", 6 }, // Vending.8.cs:80 [5]
-		{ "Vending.Stage4_VendingPosObj", 6 }, // Vending.8.cs:272 [5]
-		{ "Vending.Stage5_VendingPosObj", 6 }, // Vending.8.cs:460 [5]
-		{ "Vending.Stage6_VendingPosObj", 7 }, // Vending.9.cs:58 [6]
-		{ "Vending.VendingFolder", 6 }, // Vending.2.cs:390 [5]
-		{ "Vending.Vending_OBJ", 5 }, // Vending.4.cs:257 [4]
-		{ "Vending.Vending2_OBJ", 5 }, // Vending.4.cs:510 [4]
-		{ "Vending.Vending3_OBJ", 6 }, // Vending.4.cs:936 [5]
-		{ "Vending.Vending4_OBJ", 6 }, // Vending.4.cs:1330 [5]
-		{ "Vending.Vending5_OBJ", 6 }, // Vending.4.cs:1756 [5]
-		{ "Vending.Vending6_OBJ", 7 }, // Vending.4.cs:2078 [6]
-		{ "Vending.HiddenVending_OBJ", 7 }, // Vending.4.cs:2453 [6]
-		{ "Vending.VendingIcon", 42 }, // Vending.12.cs:364 [41]
+		{ "Vending.Ballon_Touch_Label", 7 }, // Vending.IconGrid.cs:691 Balloon_Label(800, 6)
+		{ "Vending.Stage1_VendingPosObj", 5 }, // Vending.SlotTapsStage1To3.cs:409 [4]
+		{ "Vending.Stage2_VendingPosObj", 5 }, // Vending.SlotTapsStage1To3.cs:553 [4]
+		{ "Vending.Stage3_VendingPosObj", 6 }, // Vending.SlotTapsStage3To6.cs:80 [5]
+		{ "Vending.Stage4_VendingPosObj", 6 }, // Vending.SlotTapsStage3To6.cs:272 [5]
+		{ "Vending.Stage5_VendingPosObj", 6 }, // Vending.SlotTapsStage3To6.cs:460 [5]
+		{ "Vending.Stage6_VendingPosObj", 7 }, // Vending.SlotTapsStage6.cs:58 [6]
+		{ "Vending.VendingFolder", 6 }, // Vending.StageLayout.cs:390 [5]
+		{ "Vending.Vending_OBJ", 5 }, // Vending.ButtonLevelUp.cs:257 [4]
+		{ "Vending.Vending2_OBJ", 5 }, // Vending.ButtonLevelUp.cs:510 [4]
+		{ "Vending.Vending3_OBJ", 6 }, // Vending.ButtonLevelUp.cs:936 [5]
+		{ "Vending.Vending4_OBJ", 6 }, // Vending.ButtonLevelUp.cs:1330 [5]
+		{ "Vending.Vending5_OBJ", 6 }, // Vending.ButtonLevelUp.cs:1756 [5]
+		{ "Vending.Vending6_OBJ", 7 }, // Vending.ButtonLevelUp.cs:2078 [6]
+		{ "Vending.HiddenVending_OBJ", 7 }, // Vending.ButtonLevelUp.cs:2453 [6]
+		{ "Vending.VendingIcon", 42 }, // Vending.IconGrid.cs:364 [41]
 		{ "Vending.VendingInfo", 42 }, // Vending.cs:338 [vendinglevel_backint], up to 41 (GameManager.cs:354)
-		{ "Vending.ZoomOBJ", 42 }, // Vending.12.cs:717 loops i < VendingInfo.Length (42)
+		{ "Vending.ZoomOBJ", 42 }, // Vending.IconGrid.cs:717 loops i < VendingInfo.Length (42)
 	};
 
 	// Arrays whose initializer is shorter than the code indexes them ("Class.Field" -> length needed).
@@ -97,7 +97,7 @@ static partial class Scene
 		{ "PersonInstance.ChildWomanPerfab/PersonChildArm1/BalloonLine/Balloon", "Balloon" }, // same child, same tap: needs BoxCollider2D
 		{ "PersonInstance.person_Shit", "Shit" }, // every element; PersonInstance.2.cs:216 copies, tapped (GameManager.2.cs:765/770): needs BoxCollider2D
 		{ "PersonInstance.Shit", "Shit" }, // PersonInstance.2.cs:191 dog mess copies, tapped the same way: needs BoxCollider2D
-		{ "PersonInstance.PersonManPrefab", "Person" }, // found by tag (LevelManager.cs:679, Vending.11.cs:228), no collider
+		{ "PersonInstance.PersonManPrefab", "Person" }, // found by tag (LevelManager.cs:679, Vending.SlotMarkersAndZoom.cs:228), no collider
 		{ "PersonInstance.PersonWomanPrefab", "Person" }, // same, no collider
 		{ "PersonInstance.ChildManPerfab", "Person" }, // same, no collider
 		{ "PersonInstance.ChildWomanPerfab", "Person" }, // same, no collider
