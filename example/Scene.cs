@@ -62,7 +62,7 @@ public static partial class Scene
 		}
 		NameGoodsSpots();
 		NameStandButtons();
-		foreach (GameObject page in Get<GameManager>().Collection_Option) page.AddComponent<UISprite>().alpha = 0; // the collection's land pages: sprites, hidden until one is faded in (GameManager_1.cs:824)
+		foreach (GameObject page in Get<GameManager>().Collection_Option) page.AddComponent<UISprite>().alpha = 0; // the collection's land pages: sprites, hidden until one is faded in (GameManager.AdBoxRewards.cs:824)
 	}
 
 	// A prefab (an asset copied into the scene) or a scene object whose copies, or the child at the
@@ -82,8 +82,8 @@ public static partial class Scene
 
 	// ObjManager's goods spots (StageNN_V, Hidden_V and their _Change markers) are named as
 	// OBJComplete reads them: stage digit (7 for the hidden stands), stand digit, spot number, so
-	// Stage01_2[1] is "122" (ObjManager.8.cs:19-36); they send OBJComplete and start hidden until
-	// OBJ_Empty_Check shows them (ObjManager.7.cs:672-700).
+	// Stage01_2[1] is "122" (ObjManager.PurchaseComplete.cs:19-36); they send OBJComplete and start
+	// hidden until OBJ_Empty_Check shows them (ObjManager.ItemSelect.cs:672-700).
 	static void NameGoodsSpots()
 	{
 		ObjManager objManager = Get<ObjManager>();
@@ -102,9 +102,9 @@ public static partial class Scene
 	}
 
 	// Vending's stand buttons (Vending1_Message_Parent ... Vending6_, Hidden_Message_Parent, whose
-	// UIButtonMessage the code switches off while a zoom is open, Vending.ZoomView.cs:589) are named with
-	// the stand ids ZoomButtonClick reads (10-14 ... 60-66, 100-106 for the hidden stands), send it,
-	// and are tagged "Vending" as ColliderStay looks for.
+	// UIButtonMessage the code switches off while a zoom is open, Vending.ZoomView.cs:589) are named
+	// with the stand ids ZoomButtonClick reads (10-14 ... 60-66, 100-106 for the hidden stands), send
+	// it, and are tagged "Vending" as ColliderStay looks for.
 	static void NameStandButtons()
 	{
 		Vending vending = Get<Vending>();

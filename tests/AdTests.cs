@@ -23,7 +23,7 @@ public class AdTests : GameTest
 	{
 		SaveGame(d => { d.dutorial_Play = true; d.Jewelry = 100; });
 		Start();
-		// A second tap finds the box's collider off (GameManager_1.cs:17).
+		// A second tap finds the box's collider off (GameManager.AdBoxRewards.cs:17).
 		Run("GameManager AD_Click", "wait 6", "GameManager AD_OBJ_Click BoxEffect", "wait 1", "GameManager AD_OBJ_Click BoxEffect", "wait 10");
 		CSaveGame.SaveData saved = Stored();
 		int stands = saved.Stage1_Vending_Get.Count(g => g) - 1;
