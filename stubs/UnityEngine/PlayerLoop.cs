@@ -114,7 +114,8 @@ namespace UnityEngine
 
 	/// <summary>
 	/// The engine's part that the host drives: Awake and Start once, then each fixed frame of game
-	/// time FixedUpdate, Update, coroutines, LateUpdate and tweens. Input is set by the host for one frame.
+	/// time FixedUpdate, Update, coroutines, LateUpdate and tweens. Input is set by the host for one
+	/// frame.
 	/// </summary>
 	public static class PlayerLoop
 	{
