@@ -79,13 +79,12 @@ public class SoundManager : MonoBehaviour
                 yield return new WaitForSeconds(0.01f);
             }
 
-            // Each step reassigns the clip and calls Play again, so the track restarts on every
-            // step while the volume climbs back from 0.3 by 0.05.
+            // The new track starts once, then the volume climbs back from 0.3 by 0.05.
+            Player[0].clip = BGM[bgmint];
+            Player[0].Play();
             for (var i = 0.3f; i <= 1f; i += 0.05f)
             {
                 Player[0].volume = i;
-                Player[0].clip = BGM[bgmint];
-                Player[0].Play();
                 yield return new WaitForSeconds(0.01f);
             }
         }

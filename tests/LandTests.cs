@@ -77,13 +77,15 @@ public class LandTests : GameTest
 	}
 
 	[Fact]
-	public void GoingToSpaceMakesShootingStars()
+	public void GoingToSpaceMakesShootingStarsAndStartsItsMusicOnce()
 	{
 		SaveGame(d => { d.dutorial_Play = true; d.Stage_Open[5] = true; d.Stage_Get[5] = true; });
 		Start(3);
 		Run("GameManager StageSelect_6", "wait 30");
 		Assert.Equal(5, Data.GEndStage);
 		Assert.True(Children(Scene.Get<GameManager>().uiroot, "MovingStar") >= 2);
+		SoundManager sound = Scene.Get<SoundManager>();
+		Assert.Equal(new[] { sound.BGM[0], sound.BGM[5] }, sound.Player[0].played);
 		NoErrors();
 	}
 }
