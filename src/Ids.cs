@@ -8,14 +8,14 @@ public static class Ids
 	public static string Default_Player_Id = "playerID";
 	
 	/// <summary>
-	/// Maps an achievement id to an index from 0 to 5. Any id that matches none of the compared
-	/// fields returns 0, the same as the first one, so callers cannot tell "first" from "unknown".
-	/// A null achId throws, because Equals is called on it.
+	/// Maps an achievement id to an index from 0 to 5: showmethemoney1 to 5 give 1 to 5, and any id
+	/// that matches none of the compared fields returns 0. A null achId throws, because Equals is
+	/// called on it.
 	/// </summary>
 	public static int achievement_Idx(string achId) 
 	{
 		if (achId.Equals (achievement_showmethemoney1)) {
-			return 0;
+			return 1;
 		}
 		else if (achId.Equals (achievement_showmethemoney1)) {
 			return 1;
